@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
-using com.obvivio.webservice;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.extdto;

@@ -10,16 +10,12 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Com.Obvivio.PubSystem.Common.BaseInfo;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Data;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.ESBEntry;
-using Com.Obvivio.Base.PhyResource.Handler;
-using Com.Obvivio.Base.PhyResource.DTO.TDto.Basic;
 using Com.Obvivio.PubSystem.Common.sqlite;
 #endregion
 

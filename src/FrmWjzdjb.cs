@@ -1,11 +1,8 @@
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;//丰富语法
 using DevComponents.Editors.DateTimeAdv;
-using Com.Obvivio.Entity;//实体层
 using System.Collections;//集合
-using Com.Obvivio.Common;//公用类
 using Com.Obvivio.OutpatientEMR.Entity;
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {

@@ -6,17 +6,13 @@ using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.PubSystem.Common.app;
 using Com.Obvivio.PubSystem.Common.Data;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.dzbl.dto;
-using com.obvivio.his.model.dzbl.extdto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.PubSystem.SqliteEntity;
 
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {

@@ -1,0 +1,8 @@
+namespace Com.Obvivio.PubSystem.Common.Exceptions
+{
+    public enum MessageBoxIconX
+    {
+        Error,
+        Question
+    }
+}

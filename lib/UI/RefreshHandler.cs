@@ -1,0 +1,4 @@
+namespace Com.Obvivio.PubSystem.Common.Util
+{
+    public delegate void RefreshHandler();
+}
