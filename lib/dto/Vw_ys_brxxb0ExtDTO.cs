@@ -10,5 +10,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Ghh000 { get; set; }
         public string Brblh0 { get; set; }
         public string Wdwid0 { get; set; }
+        public string Ickh00 { get; set; }
     }
 }

@@ -100,6 +100,15 @@ namespace HisServer
                         q.Sql.Append(" where ID0000 = @Id0000");
                         q.Param("Id0000");
                         return q.Execute();
+                    case "PUB_DKCX00_00001": // 病人信息
+                        q.Sql.Append("select * from VW_YS_BRXXB0 v where 1=1");
+                        q.Where("Brid00", "BRID00 = ?");
+                        q.Where("Ickh00", "exists (select 1 from IC_YHXX00 i where i.ICKH00 = ? and i.BRID00 = v.BRID00)");
+                        return q.List(EmrExt + "Vw_ys_brxxb0ExtDTO");
+                    case "PUB_DKCX00_00002": // 就诊卡
+                        q.Sql.Append("select * from IC_YHXX00 where 1=1");
+                        q.WhereEach();
+                        return q.List("com.obvivio.his.model.emr.dto.Ic_yhxx00DTO");
                     default:
                         throw new ServiceError("服务不存在: " + id);
                 }
