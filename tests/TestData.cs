@@ -32,7 +32,7 @@ namespace InspectSearch.Tests
         /// <summary>A department, a doctor, a patient with a registration, two lab requests with results.</summary>
         public static void Patient()
         {
-            Exec("insert into bm_bmbm00(bmbh00, bmmc00) values (901, '内科门诊')");
+            Exec("insert into bm_bmbm00(bmbh00, bmmc00, mzlcbz) values (901, '内科门诊', 'Y')");
             Exec("insert into bm_ygbm00(ygbh00, zwxm00, xkh000, bmbh00) values (9001, '王医生', 'K9001', 901)");
             Exec("insert into bm_brxxb0(brid00, brxm00, brxb00, csrq00, brzjbh, brdh00) values (90001, '李四', '男', '19800101', '110101198001010011', '13800000000')");
             Exec("insert into sf_brxxb0(ghid00, ghh000, brid00, xm0000, xb0000, csrq00, jzks00, jzys00, jzysxm, jzrq00) values (90001, 'G90001', 90001, '李四', '男', '19800101', 901, 9001, '王医生', '20261201')");

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace InspectSearch.Tests
+{
+    /// <summary>
+    /// Drives the screens as a user would: reads and clicks their private controls, answers the
+    /// modal windows they open (a handler given with When, or else a message box is closed and
+    /// its text kept in Messages).
+    /// </summary>
+    public class Ui : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        private readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public Ui()
+        {
+            timer.Tick += (s, e) => Answer();
+            timer.Start();
+        }
+
+        /// <summary>The next modal T that opens is handed to act (which should close it).</summary>
+        public void When<T>(Action<T> act) where T : Form
+        {
+            handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+        }
+
+        private void Answer()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                int i = handlers.FindIndex(h => h.Key == form.GetType());
+                if (i >= 0)
+                {
+                    Action<Form> act = handlers[i].Value;
+                    handlers.RemoveAt(i);
+                    act(form);
+                }
+                else if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.Close();
+                }
+            }
+        }
+
+        public static T Get<T>(object screen, string field)
+        {
+            return (T)screen.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(screen);
+        }
+
+        /// <summary>Calls a private event handler or method of the screen.</summary>
+        public static object Call(object screen, string method, params object[] args)
+        {
+            MethodInfo m = screen.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .First(x => x.Name == method && x.GetParameters().Length == args.Length);
+            return m.Invoke(screen, args);
+        }
+
+        public static void Click(object screen, string button)
+        {
+            object b = Get<object>(screen, button);
+            b.GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(b, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Lets the screen handle what is waiting (Load, binding, painting).</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
