@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Common.Frm;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.RequestObj;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.ResultObj;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;

@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.PubSystem.Common.Dao;
 
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {

@@ -100,6 +100,29 @@ namespace HisServer
                         q.Sql.Append(" where ID0000 = @Id0000");
                         q.Param("Id0000");
                         return q.Execute();
+                    case "OE_BACK_JCCX00_00001": // 检查申请列表
+                        q.Sql.Append("select * from VW_YJ_YW0000 where 1=1");
+                        q.Where("Brid00", "BRID00 = ?");
+                        if (f["Jcsearch"] == "0")
+                        {
+                            q.Where("Kdrqfrom", "KDRQ00 >= ?");
+                            q.Where("Kdrqto", "KDRQ00 <= ?");
+                        }
+                        if (f["Jcsearch"] == "1")
+                        {
+                            q.Where("Zxrqfrom", "ZXRQ00 >= ?");
+                            q.Where("Zxrqto", "ZXRQ00 <= ?");
+                        }
+                        q.Where("Zyhghh", "ZYHGHH = ?");
+                        q.Where("Brxm00", "BRXM00 like '%' || ? || '%'");
+                        q.Where("Kdksbh", "KDKSBH = ?");
+                        q.Where("Yjdjh0", "YJDJH0 = ?");
+                        q.Sql.Append(" order by KDRQ00 desc, YJDJH0 desc");
+                        return q.List(Ext + "Yj_yw0000ExtDTO");
+                    case "OE_BACK_JCCX00_00002": // 检查报告
+                        q.Sql.Append("select * from YJ_JCBG00_DZBL where 1=1");
+                        q.Where("Yjdjh0", "YJDJH0 = ?");
+                        return q.List("com.obvivio.his.model.ext.Yj_jcbg00_dzblExtDTO");
                     case "PUB_DKCX00_00001": // 病人信息
                         q.Sql.Append("select * from VW_YS_BRXXB0 v where 1=1");
                         q.Where("Brid00", "BRID00 = ?");
