@@ -74,6 +74,11 @@ namespace Example
                     return new FrmWjzjs();
                 case "FrmJallaliaLisCriticalValues":
                     return new FrmJallaliaLisCriticalValues(a[0]);
+                case "Examsearch":
+                    // 无参数: 用户自己查; BRID00: 固定病人(同 ExamAndInspectSearch 打开的); BRID00 FROM TO: 指定日期段
+                    if (a.Length >= 3)
+                        return Dock(new Examsearch(null, a[0], a[1], a[2], 1));
+                    return Dock(a.Length > 0 ? new Examsearch(null, a[0], 1) : new Examsearch());
                 default:
                     throw new ArgumentException("unknown screen " + screen);
             }

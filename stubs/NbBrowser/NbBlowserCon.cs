@@ -19,6 +19,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
             label.Dock = DockStyle.Fill;
             label.BackColor = Color.White;
             label.TextAlign = ContentAlignment.TopLeft;
+            label.UseMnemonic = false;
             Controls.Add(label);
         }
 
