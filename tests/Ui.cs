@@ -38,7 +38,8 @@ namespace InspectSearch.Tests
                 {
                     Action<Form> act = handlers[i].Value;
                     handlers.RemoveAt(i);
-                    act(form);
+                    // later, from the form's own message loop, so that the windows it opens are answered too
+                    form.BeginInvoke(new Action(() => act(form)));
                 }
                 else if (form.GetType().Name == "MessageBoxForm")
                 {

@@ -38,13 +38,13 @@ namespace Com.Obvivio.PubSystem.Common.Util
                     }
                     if (!string.IsNullOrEmpty(header))
                     {
-                        e.Graphics.DrawString(header, font, Brushes.Black, new RectangleF(x, y, e.MarginBounds.Width, lineHeight * 3));
-                        y += lineHeight * 3;
+                        e.Graphics.DrawString(header, font, Brushes.Black, x, y);
+                        y += e.Graphics.MeasureString(header, font).Height + 4;
                     }
                 }
                 for (int i = 0; i < columns.Count; i++)
                 {
-                    e.Graphics.DrawString(columns[i].HeaderText, font, Brushes.Black, new RectangleF(x + i * width, y, width, lineHeight));
+                    Cell(e.Graphics, columns[i].HeaderText, font, x + i * width, y, width);
                 }
                 y += lineHeight;
                 for (; row < grid.Rows.Count && y + lineHeight < e.MarginBounds.Bottom; row++, y += lineHeight)
@@ -52,12 +52,24 @@ namespace Com.Obvivio.PubSystem.Common.Util
                     for (int i = 0; i < columns.Count; i++)
                     {
                         object value = grid.Rows[row].Cells[columns[i].Index].FormattedValue;
-                        e.Graphics.DrawString(value + "", font, Brushes.Black, new RectangleF(x + i * width, y, width, lineHeight));
+                        Cell(e.Graphics, value + "", font, x + i * width, y, width);
                     }
                 }
                 e.HasMorePages = row < grid.Rows.Count;
             };
             doc.Print();
+        }
+
+        /// <summary>
+        /// 单元格文字, 超出列宽的部分截掉 (打印机的 Graphics 不支持按矩形排版)
+        /// </summary>
+        private static void Cell(Graphics g, string text, Font font, float x, float y, float width)
+        {
+            while (text.Length > 0 && g.MeasureString(text, font).Width > width)
+            {
+                text = text.Substring(0, text.Length - 1);
+            }
+            g.DrawString(text, font, Brushes.Black, x, y);
         }
     }
 }
