@@ -1,6 +1,7 @@
 // The start: does the EMR shell's part and no more. It logs an employee in, optionally sets the
 // current patient, opens one screen of the module and runs.
 //   mono Example.exe YGBH00 SCREEN [ARG ...] [--patient BRID00]
+//   e.g. ExamsearchQTPacs [GHH000] [--patient BRID00]; Pathology YJDJH0
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -74,6 +75,13 @@ namespace Example
                     return new FrmWjzjs();
                 case "FrmJallaliaLisCriticalValues":
                     return new FrmJallaliaLisCriticalValues(a[0]);
+                case "ExamsearchQTPacs":
+                    // 有当前病人时按病人打开 (Ghh000 可选), 界面在自己的窗口中 (CloseFlag 1)
+                    return Dock(SystemUtil.patient != null
+                        ? new ExamsearchQTPacs(a.Length > 0 ? a[0] : "", Convert.ToString(SystemUtil.patient.Brid00), 1)
+                        : new ExamsearchQTPacs());
+                case "Pathology":
+                    return new Pathology(a[0]);
                 default:
                     throw new ArgumentException("unknown screen " + screen);
             }

@@ -12,7 +12,6 @@ using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using rj.serviceF.exception;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.NursingStation.Entity.Common.model.emr.dto;

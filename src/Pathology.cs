@@ -17,7 +17,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
         private void BindData()
         {
 
-            string strConnection = "Data Source=203.0.113.20;Initial Catalog=GWPIS3;uid=sa;pwd=YOUR_PASSWORD";
+            string strConnection = System.Configuration.ConfigurationManager.ConnectionStrings["PIS"].ConnectionString;
             SqlConnection conn = new SqlConnection(strConnection);
             SqlCommand cmd = conn.CreateCommand();
             string sql = "select * from GWPIS_CSW where pisid=@pisid";
