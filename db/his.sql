@@ -87,7 +87,8 @@ CREATE TABLE bm_zlzd00 (
     zlxmmc  varchar(200),               -- full name
     pysm00  varchar(20),
     wbsm00  varchar(20),
-    yxbz00  varchar(1) DEFAULT 'Y'
+    yxbz00  varchar(1) DEFAULT 'Y',
+    xmsm00  varchar(2000)               -- item information (项目相关信息, FrmXmsm)
 );
 
 -- 检验报告项目字典 (item names of the lab results views)

@@ -74,9 +74,33 @@ namespace Example
                     return new FrmWjzjs();
                 case "FrmJallaliaLisCriticalValues":
                     return new FrmJallaliaLisCriticalValues(a[0]);
+                case "InspectSearch":
+                    // the arguments are the constructor's: none; JYYWID (a known request);
+                    // YJDJH0 GHH000 BRID00 (a patient); GHH000 BRID00 DATEFROM DATETO (a patient
+                    // and a date range); YJDJH0 GHH000 BRID00 XT_MZJYJK TYPE. "" stands for none.
+                    switch (a.Length)
+                    {
+                        case 0:
+                            return Dock(new InspectSearch());
+                        case 1:
+                            return Dock(new InspectSearch(new Vw_jy_yw0000ExtDTO { Jyywid = Convert.ToInt64(a[0]) }));
+                        case 3:
+                            return Dock(new InspectSearch(a[0], None(a[1]), None(a[2])));
+                        case 4:
+                            return Dock(new InspectSearch(None(a[0]), None(a[1]), a[2], a[3]));
+                        case 5:
+                            return Dock(new InspectSearch(a[0], None(a[1]), None(a[2]), a[3], a[4]));
+                        default:
+                            throw new ArgumentException("InspectSearch takes 0, 1, 3, 4 or 5 arguments");
+                    }
                 default:
                     throw new ArgumentException("unknown screen " + screen);
             }
+        }
+
+        private static string None(string arg)
+        {
+            return arg == "" ? null : arg;
         }
 
         private static Form Dock(Com.Obvivio.PubSystem.ResidentControl.ResidentControl control)

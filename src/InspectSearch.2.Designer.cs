@@ -1,15 +1,6 @@
-using Common;
-using Com.Obvivio.DictionarySelector;
-using Com.Obvivio.Entity.MedicalRecord;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.ResidentControl;
-using DevComponents.DotNetBar.Metro.ColorTables;
-using Com.Obvivio.Common.Common;
-using Com.Obvivio.Entity.Common.Para;
-using Com.Obvivio.ESB.Business;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.SystemSetController;
-using Com.Obvivio.OutpatientEMR.Common.CommClass;
 
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {

@@ -6,7 +6,6 @@ using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.PubSystem.ObservationInput;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using System.Diagnostics;
 using com.obvivio.his.model.emr.ext;

@@ -4,14 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Com.Obvivio.UI;
-using Com.Obvivio.Entity.OutpatientEMR;
 using System.Data.SqlClient;
-using Com.Obvivio.Entity;
-using Com.Obvivio.Common;
 using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.BLL.EMREntity.OutpatientEMR;
-using ESBDatasourceModule;
 
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {

@@ -7,7 +7,6 @@ using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using System.Runtime.InteropServices;
 
 using com.obvivio.his.model.emr.dto;
