@@ -123,6 +123,10 @@ namespace InspectSearch.Tests
             Assert.Equal(DateTime.Today.AddDays(-14), Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
             Assert.Equal(DateTime.Today, Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckEnd").Value);
             Assert.False(Get<Control>(s, "txtSQKS").Enabled);
+            // the pickers' columns come from InspectSearch.resx
+            Assert.Equal(new[] { "ZLXMID", "ZLXMJC", "ZLXMMC", "PYSM00", "WBSM00" },
+                Get<Medical.Control.DictionarySelector.SelectBox>(s, "ItemSelect").Setting.FieldList.Select(f => f.FieldName));
+            Assert.Equal(4, Get<Medical.Control.DictionarySelector.SelectBox>(s, "txtSQKS").Setting.SelectFieldList.Count);
             Func<Action, long?[]> search = set =>
             {
                 foreach (string box in new[] { "txtZYGH", "txtName", "txtYBH", "txtYJDH", "ItemSelect" })

@@ -42,6 +42,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.Frm
             Controls.Add(txtXmsm);
             Controls.Add(lblName);
             Controls.Add(btnClose);
+            ActiveControl = btnClose;
             AcceptButton = btnClose;
             CancelButton = btnClose;
         }
