@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using com.obvivio.his.model.extdto;
 using Com.Obvivio.OutpatientEMR.InspectSearch;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -151,6 +153,95 @@ namespace InspectSearch.Tests
             form.Show();
             Ui.Pump();
             Assert.Equal(new[] { "90001", "90002" }, Column(Ui.Get<DataGridView>(form, "dgvList"), "ID0000"));
+        }
+    
+        private static Vw_ys_wjztx0_mzdzblExtDTO Alert(int id, string item, long yjdjh0)
+        {
+            return new Vw_ys_wjztx0_mzdzblExtDTO { Id0000 = id, Zyghid = 90001, Zyhghh = "G90001", Brxm00 = "李四", Kdksbh = 901, Tzr000 = 9001, Zlxmjc = item, Yjdjh0 = yjdjh0 };
+        }
+
+        private static string EsbLog()
+        {
+            return File.Exists("/tmp/his-esb.log") ? File.ReadAllText("/tmp/his-esb.log") : "";
+        }
+
+        [Fact]
+        public void Registration_RefusesWithoutReportTimeOrWhenHandled_WritesAndSendsToThePlatform()
+        {
+            TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_PTQYLIS', 'Y'), ('YS_JCPTURL', 'http://127.0.0.1:18088/esb/platform')");
+            int sent = EsbLog().Length;
+            FrmWjzdjb form = new FrmWjzdjb(new ArrayList { Alert(90002, "电解质", 90002), Alert(90003, "CT", 90003) });
+            int userTabs = 0, alertTabs = 0;
+            ui.When<FrmWjzdjb>(f =>
+            {
+                DevComponents.DotNetBar.TabControl alerts = Ui.Get<DevComponents.DotNetBar.TabControl>(f, "TabWjz");
+                userTabs = Ui.Get<DevComponents.DotNetBar.TabControl>(f, "TabUser").Tabs.Count;
+                alertTabs = alerts.Tabs.Count;
+                DateTimeInput reported = Ui.Get<DateTimeInput>(f, "dttYshbrqsj");
+                reported.Text = "";
+                Ui.Click(f, "btnSure");
+                reported.Value = DateTime.Now;
+                alerts.SelectedTab = alerts.Tabs[1];
+                Ui.Click(f, "btnSure");
+                Register(f);
+            });
+            form.ShowDialog();
+            Assert.Equal(1, userTabs);
+            Assert.Equal(2, alertTabs);
+            Assert.Equal(new[] { "请填写向主管医师报告时间", "该危急值已处理过，无法重复处理", "危急值登记表登记成功" }, ui.Messages.ToArray());
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("1", TestData.Scalar("select flag00 from jy_wjztx0 where id0000 = 90002"));
+            Assert.Equal("Y", TestData.Scalar("select mzsfcy from jy_wjztx0 where id0000 = 90002"));
+            string message = EsbLog().Substring(sent);
+            Assert.Contains("/esb/platform\tExamine_Critical_Confirm\tMSH|^~\\&|EMR||LIS||", message);
+        }
+
+        [Fact]
+        public void Registration_SendsTheExamAndLabMessagesTheSettingsChoose()
+        {
+            TestData.Exec("update jy_wjztx0 set xmlx00 = '1', requid = 'EX1' where id0000 = 90001");
+            TestData.Exec("insert into vw_zs_getjcxmcj(yjdjh0, cjmc00) values (90001, '睿图')");
+            TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_SFQYRTJCXTWJZ', 'http://127.0.0.1:18088/esb/rt'), ('YS_NLWJZFWURL', 'http://127.0.0.1:18088/esb/nl'), ('YS_WJZQRYXJYURL', 'http://127.0.0.1:18088/esb/lis')");
+            int sent = EsbLog().Length;
+            ui.When<FrmWjzdjb>(f =>
+            {
+                Ui.Get<DateTimeInput>(f, "dttYshbrqsj").Value = DateTime.Now;
+                Register(f);
+                Register(f);
+            });
+            new FrmWjzdjb(new ArrayList { Alert(90001, "血常规", 90001), Alert(90002, "电解质", 90002) }).ShowDialog();
+            string[] calls = EsbLog().Substring(sent).Split('\n').Where(l => l != "").Select(l => l.Split('\t')[1] + " " + l.Split('\t')[2]).ToArray();
+            Assert.Equal(new[] { "/esb/rt SynCrisisResponseInfo", "/esb/lis Criticalconfirmation" }, calls);
+            Assert.Contains("<ExamNo>EX1</ExamNo>", EsbLog().Substring(sent));
+        }
+
+        [Fact]
+        public void Registration_WithAnEmptyListSaysSoAndCloses()
+        {
+            ui.When<FrmWjzdjb>(f => { });
+            FrmWjzdjb form = new FrmWjzdjb(new ArrayList());
+            form.ShowDialog();
+            Assert.Equal(new[] { "危急值接受失败，请重新打开！" }, ui.Messages.ToArray());
+        }
+
+        [Fact]
+        public void LisCriticalValues_ShowsNormalOrBacteriaResultsAndConfirmsOnClose()
+        {
+            TestData.Exec("insert into vw_jy_xjjg00(jyywid, pyrq00, ybh000, xjid00, zwmc00, xjjg00) values (90002, '20261210', 'S002', 7, '大肠埃希菌', '阳性')");
+            TestData.Exec("insert into vw_jy_ymjg00(jyywid, pyrq00, ybh000, xjid00, kssid0, kssmc0, ymsm00) values (90002, '20261210', 'S002', 7, 1, '阿莫西林', 'R')");
+            TestData.Exec("delete from jy_jyjg00 where jyywid = 90002");
+            Form form = Example.Program.Open("FrmJallaliaLisCriticalValues", new[] { "90001,90002" });
+            form.Show();
+            Ui.Pump();
+            DataGridView patients = Ui.Get<DataGridView>(form, "dgvPatient");
+            Assert.Equal(2, patients.Rows.Count);
+            patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S001").Cells[0];
+            Assert.Equal(new[] { "12.5" }, Column(Ui.Get<DataGridView>(form, "dgvNormal"), "JYJG00"));
+            patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S002").Cells[0];
+            Assert.Equal(new[] { "大肠埃希菌" }, Column(Ui.Get<DataGridView>(form, "dgvXijun"), "Column1"));
+            Assert.Equal(new[] { "阿莫西林" }, Column(Ui.Get<DataGridView>(form, "dgvYmbg"), "Column4"));
+            form.Close();
+            Assert.Equal(9001L, TestData.Scalar("select bgckr0 from jy_yw0000 where jyywid = 90002"));
         }
     }
 }

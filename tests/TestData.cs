@@ -24,7 +24,7 @@ namespace InspectSearch.Tests
                  "delete from vw_jy_xjjg00 where jyywid >= 90000; delete from vw_jy_ymjg00 where jyywid >= 90000;" +
                  "delete from jy_wjztx0 where id0000 >= 90000; delete from sf_brxxb0 where ghid00 >= 90000;" +
                  "delete from ys_brzdxx where ghid00 >= 90000; delete from bm_brxxb0 where brid00 >= 90000;" +
-                 "delete from ys_yjyw00 where yjdjh0 >= 90000; delete from jy_bgxmzd where bgxmid >= 90000;" +
+                 "delete from ys_yjyw00 where yjdjh0 >= 90000; delete from vw_zs_getjcxmcj where yjdjh0 >= 90000; delete from jy_bgxmzd where bgxmid >= 90000;" +
                  "delete from ic_yhxx00 where brid00 >= 90000; delete from xt_xtcs00; delete from xt_yhcs00;" +
                  "delete from bm_ygbm00 where ygbh00 >= 9000; delete from bm_bmbm00 where bmbh00 >= 900");
         }
@@ -52,6 +52,7 @@ namespace InspectSearch.Tests
             Exec(columns + "(90001, '0', 90001, 'G90001', 90001, '李四', 90001, 901, 9001, '20261201', '血常规', 'WBC 32', '20261201', '08:00:00', 9001, null, '0', '1', null)");
             Exec(columns + "(90002, '0', 90001, 'G90001', 90001, '李四', 90002, 901, 9001, '20261210', '电解质', 'K 6.8', '20261210', '09:00:00', 9001, 9001, '0', '1', null)");
             Exec(columns + "(90003, '1', 90001, 'G90001', 90001, '李四', 90003, 901, 9001, '20261205', 'CT', '出血', '20261205', '10:00:00', 9001, 9001, '1', '1', 'Y')");
+            Exec("update jy_wjztx0 set sjclr0 = 9001 where id0000 = 90003");
         }
     }
 }
