@@ -2,7 +2,7 @@
  * DllImport PrintResultWJJK loads it as libSDLIS.so under Mono. It prints nothing; it appends
  * each print request as one tab-separated line to $SDLIS_LOG (default /tmp/sdlis-print.log) and
  * returns success, or failure when the request names no sample (date or sample number empty) or
- * the log cannot be written. Built by stubs/SDLIS/SDLIS.csproj with gcc. */
+ * the log cannot be written. Built with gcc by stubs/SDLIS/SDLIS.targets (imported by the example). */
 #include <stdio.h>
 #include <stdlib.h>
 
