@@ -1,6 +1,7 @@
 // The start: does the EMR shell's part and no more. It logs an employee in, optionally sets the
 // current patient, opens one screen of the module and runs.
 //   mono Example.exe YGBH00 SCREEN [ARG ...] [--patient BRID00]
+//   e.g. ExamsearchQTPacs [GHH000] [--patient BRID00]; Pathology YJDJH0
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -79,9 +80,40 @@ namespace Example
                     if (a.Length >= 3)
                         return Dock(new Examsearch(null, a[0], a[1], a[2], 1));
                     return Dock(a.Length > 0 ? new Examsearch(null, a[0], 1) : new Examsearch());
+                case "ExamsearchQTPacs":
+                    // 有当前病人时按病人打开 (Ghh000 可选), 界面在自己的窗口中 (CloseFlag 1)
+                    return Dock(SystemUtil.patient != null
+                        ? new ExamsearchQTPacs(a.Length > 0 ? a[0] : "", Convert.ToString(SystemUtil.patient.Brid00), 1)
+                        : new ExamsearchQTPacs());
+                case "Pathology":
+                    return new Pathology(a[0]);
+                case "InspectSearch":
+                    // the arguments are the constructor's: none; JYYWID (a known request);
+                    // YJDJH0 GHH000 BRID00 (a patient); GHH000 BRID00 DATEFROM DATETO (a patient
+                    // and a date range); YJDJH0 GHH000 BRID00 XT_MZJYJK TYPE. "" stands for none.
+                    switch (a.Length)
+                    {
+                        case 0:
+                            return Dock(new InspectSearch());
+                        case 1:
+                            return Dock(new InspectSearch(new Vw_jy_yw0000ExtDTO { Jyywid = Convert.ToInt64(a[0]) }));
+                        case 3:
+                            return Dock(new InspectSearch(a[0], None(a[1]), None(a[2])));
+                        case 4:
+                            return Dock(new InspectSearch(None(a[0]), None(a[1]), a[2], a[3]));
+                        case 5:
+                            return Dock(new InspectSearch(a[0], None(a[1]), None(a[2]), a[3], a[4]));
+                        default:
+                            throw new ArgumentException("InspectSearch takes 0, 1, 3, 4 or 5 arguments");
+                    }
                 default:
                     throw new ArgumentException("unknown screen " + screen);
             }
+        }
+
+        private static string None(string arg)
+        {
+            return arg == "" ? null : arg;
         }
 
         private static Form Dock(Com.Obvivio.PubSystem.ResidentControl.ResidentControl control)
