@@ -80,6 +80,8 @@ namespace Example
                     if (a.Length >= 3)
                         return Dock(new Examsearch(null, a[0], a[1], a[2], 1));
                     return Dock(a.Length > 0 ? new Examsearch(null, a[0], 1) : new Examsearch());
+                case "ExamAndInspectSearch":
+                    return Dock(new ExamAndInspectSearch());
                 case "ExamsearchQTPacs":
                     // 有当前病人时按病人打开 (Ghh000 可选), 界面在自己的窗口中 (CloseFlag 1)
                     return Dock(SystemUtil.patient != null

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
 using Com.Obvivio.OutpatientEMR.InspectSearch;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Logs;
 using System.IO;
 using com.obvivio.his.model.emr.ext;
 
