@@ -39,16 +39,9 @@ namespace InspectSearch.Tests
             TestData.Clear();
         }
 
-        private static string[] Column(DataGridView grid, string name)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[name].Value)).ToArray();
-        }
-
         private static CtrlWjzQuery OpenQuery(params string[] args)
         {
-            Form form = Example.Program.Open("CtrlWjzQuery", args);
-            form.Show();
-            Ui.Pump();
+            Form form = Ui.Open("CtrlWjzQuery", args);
             CtrlWjzQuery query = (CtrlWjzQuery)form.Controls[0];
             Ui.Get<DateTimeInput>(query, "dttFrom").Value = new DateTime(2026, 11, 1);
             Ui.Get<DateTimeInput>(query, "dttTo").Value = new DateTime(2026, 12, 31);
@@ -68,12 +61,12 @@ namespace InspectSearch.Tests
         {
             CtrlWjzQuery query = OpenQuery();
             DataGridView grid = Ui.Get<DataGridView>(query, "dgvList");
-            Assert.Equal(new[] { "未接收", "已处理", "未处理" }, Column(grid, "JGZT00"));
+            Assert.Equal(new[] { "未接收", "已处理", "未处理" }, Ui.Column(grid, "JGZT00"));
 
             Ui.Get<ComboBoxEx>(query, "cmbZt").SelectedIndex = 2;
             Ui.Get<ComboBoxEx>(query, "cmbWjzlx").SelectedIndex = 1;
             Ui.Click(query, "btnSearch");
-            Assert.Equal(new[] { "90002" }, Column(grid, "ID0000"));
+            Assert.Equal(new[] { "90002" }, Ui.Column(grid, "ID0000"));
 
             Ui.Get<ComboBoxEx>(query, "cmbZt").SelectedIndex = 0;
             Ui.Get<ComboBoxEx>(query, "cmbWjzlx").SelectedIndex = 0;
@@ -86,7 +79,7 @@ namespace InspectSearch.Tests
             ui.When<FrmWjzdjb>(Register);
             Ui.Click(query, "btnWjzcl");
             Assert.Contains("危急值登记表登记成功", ui.Messages);
-            Assert.Equal("已处理", Column(grid, "JGZT00")[0]);
+            Assert.Equal("已处理", Ui.Column(grid, "JGZT00")[0]);
             Assert.Equal("已电话通知病人复诊", TestData.Scalar("select clyj00 from jy_wjztx0 where id0000 = 90001"));
         }
 
@@ -118,22 +111,20 @@ namespace InspectSearch.Tests
         [Fact]
         public void Receive_ListsTheDoctorsUnreceivedAlertsAndMarksThemSeenOnClose()
         {
-            FrmWjzjs form = (FrmWjzjs)Example.Program.Open("FrmWjzjs", new string[0]);
-            form.Show();
-            Ui.Pump();
+            FrmWjzjs form = (FrmWjzjs)Ui.Open("FrmWjzjs");
             DataGridView grid = Ui.Get<DataGridView>(form, "dgvList");
-            Assert.Equal(new[] { "90001", "90002" }, Column(grid, "ID0000"));
+            Assert.Equal(new[] { "90001", "90002" }, Ui.Column(grid, "ID0000"));
 
             Ui.Click(form, "btnWjzReceive");
             Assert.Equal("请勾选危急值信息之后在进行接收！", ui.Messages.Last());
             Ui.Click(form, "BtnSelectAll");
-            Assert.All(Column(grid, "Check"), v => Assert.Equal("True", v));
+            Assert.All(Ui.Column(grid, "Check"), v => Assert.Equal("True", v));
             Ui.Click(form, "BtnSelectAll");
-            Assert.All(Column(grid, "Check"), v => Assert.Equal("False", v));
+            Assert.All(Ui.Column(grid, "Check"), v => Assert.Equal("False", v));
             grid.Rows[0].Cells["Check"].Value = true;
             ui.When<FrmWjzdjb>(Register);
             Ui.Click(form, "btnWjzReceive");
-            Assert.Equal(new[] { "90002" }, Column(grid, "ID0000"));
+            Assert.Equal(new[] { "90002" }, Ui.Column(grid, "ID0000"));
 
             TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_WJZWCLBNTC', 'Y')");
             form.Close();
@@ -149,10 +140,8 @@ namespace InspectSearch.Tests
         {
             TestData.Exec("update jy_wjztx0 set kdys00 = null where id0000 = 90002");
             TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_WJZAKSCLDKSBH', '900,901')");
-            FrmWjzjs form = (FrmWjzjs)Example.Program.Open("FrmWjzjs", new string[0]);
-            form.Show();
-            Ui.Pump();
-            Assert.Equal(new[] { "90001", "90002" }, Column(Ui.Get<DataGridView>(form, "dgvList"), "ID0000"));
+            FrmWjzjs form = (FrmWjzjs)Ui.Open("FrmWjzjs");
+            Assert.Equal(new[] { "90001", "90002" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvList"), "ID0000"));
         }
     
         private static Vw_ys_wjztx0_mzdzblExtDTO Alert(int id, string item, long yjdjh0)
@@ -230,16 +219,14 @@ namespace InspectSearch.Tests
             TestData.Exec("insert into vw_jy_xjjg00(jyywid, pyrq00, ybh000, xjid00, zwmc00, xjjg00) values (90002, '20261210', 'S002', 7, '大肠埃希菌', '阳性')");
             TestData.Exec("insert into vw_jy_ymjg00(jyywid, pyrq00, ybh000, xjid00, kssid0, kssmc0, ymsm00) values (90002, '20261210', 'S002', 7, 1, '阿莫西林', 'R')");
             TestData.Exec("delete from jy_jyjg00 where jyywid = 90002");
-            Form form = Example.Program.Open("FrmJallaliaLisCriticalValues", new[] { "90001,90002" });
-            form.Show();
-            Ui.Pump();
+            Form form = Ui.Open("FrmJallaliaLisCriticalValues", "90001,90002");
             DataGridView patients = Ui.Get<DataGridView>(form, "dgvPatient");
             Assert.Equal(2, patients.Rows.Count);
             patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S001").Cells[0];
-            Assert.Equal(new[] { "12.5" }, Column(Ui.Get<DataGridView>(form, "dgvNormal"), "JYJG00"));
+            Assert.Equal(new[] { "12.5" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvNormal"), "JYJG00"));
             patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S002").Cells[0];
-            Assert.Equal(new[] { "大肠埃希菌" }, Column(Ui.Get<DataGridView>(form, "dgvXijun"), "Column1"));
-            Assert.Equal(new[] { "阿莫西林" }, Column(Ui.Get<DataGridView>(form, "dgvYmbg"), "Column4"));
+            Assert.Equal(new[] { "大肠埃希菌" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvXijun"), "Column1"));
+            Assert.Equal(new[] { "阿莫西林" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvYmbg"), "Column4"));
             form.Close();
             Assert.Equal(9001L, TestData.Scalar("select bgckr0 from jy_yw0000 where jyywid = 90002"));
         }

@@ -70,30 +70,16 @@ namespace InspectSearch.Tests
                 "delete from bm_ygbm00 where ygbh00 = 9501; delete from bm_bmbm00 where bmbh00 in (951, 952); delete from xt_xtcs00; delete from xt_yhcs00");
         }
 
-        [System.Runtime.InteropServices.DllImport("libc")]
-        private static extern int chmod(string path, uint mode);
-
-        private static void Param(string name, string value)
-        {
-            TestData.Exec("insert into xt_xtcs00(name00, value0) values (@p0, @p1)", name, value);
-        }
-
         private Control Open(string screen, params string[] args)
         {
-            form = Example.Program.Open(screen, args);
-            form.Show();
-            Ui.Pump();
+            form = Ui.Open(screen, args);
             return form.Controls[0];
         }
 
-        private static T Get<T>(object s, string field)
-        {
-            return Ui.Get<T>(s, field);
-        }
 
         private static string[] Column(object s, string grid, string column)
         {
-            return Get<DataGridViewX>(s, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+            return Ui.Column(Ui.Get<DataGridViewX>(s, grid), column);
         }
 
         /// <summary>The report addresses the screen has logged (WebBrowseOpenUrl=...).</summary>
@@ -106,7 +92,7 @@ namespace InspectSearch.Tests
         /// <summary>Clicks a cell of a grid as a user does: the row becomes current, then the click.</summary>
         private static string ClickCell(object s, string grid, string column, int row)
         {
-            DataGridViewX g = Get<DataGridViewX>(s, grid);
+            DataGridViewX g = Ui.Get<DataGridViewX>(s, grid);
             g.CurrentCell = g.Rows[row].Cells[column];
             int before = Urls().Length;
             Ui.Call(s, grid + "_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns[column].Index, row));
@@ -117,9 +103,7 @@ namespace InspectSearch.Tests
         /// <summary>A program that appends its arguments to tmp/args.</summary>
         private string Program(string path)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, "#!/bin/sh\necho \"$@\" >> " + Path.Combine(tmp, "args") + "\n");
-            chmod(path, 0x1ed);
+            TestData.Script(path, "echo \"$@\" >> " + Path.Combine(tmp, "args") + "\n");
             return path;
         }
 
@@ -137,9 +121,9 @@ namespace InspectSearch.Tests
         [Fact]
         public void ExamSearch_FromTheStart_ByDateRegistrationNameAndDepartment()
         {
-            Param("YS_PACSTWBGWZ", "http://pacs/wz?id=");
+            TestData.Param("YS_PACSTWBGWZ", "http://pacs/wz?id=");
             Control s = Open("Examsearch");
-            Assert.Equal("检查测试科", Get<Control>(s, "txtSQKS").Text);
+            Assert.Equal("检查测试科", Ui.Get<Control>(s, "txtSQKS").Text);
             Ui.Click(s, "btnSearch");
             Assert.Equal(new[] { "95001" }, Column(s, "dgvlist", "YJDJH0"));
             Assert.Equal(new[] { "1" }, Column(s, "dgvlist", "XH0000"));
@@ -147,14 +131,14 @@ namespace InspectSearch.Tests
             Assert.Equal("http://pacs/report?id=95001", Urls().Last());
 
             // 执行日期 unchecks 开单日期; twenty days back by execution date
-            CheckBoxX byOrder = Get<CheckBoxX>(s, "checkBoxX1"), byDone = Get<CheckBoxX>(s, "checkBoxX2");
+            CheckBoxX byOrder = Ui.Get<CheckBoxX>(s, "checkBoxX1"), byDone = Ui.Get<CheckBoxX>(s, "checkBoxX2");
             byDone.Checked = true;
             Assert.False(byOrder.Checked);
-            Get<Control>(s, "dttFrom").Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
-            Get<Control>(s, "dttTo").Text = DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd");
+            Ui.Get<Control>(s, "dttFrom").Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
+            Ui.Get<Control>(s, "dttTo").Text = DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd");
             Ui.Click(s, "btnSearch");
             Assert.Empty(Column(s, "dgvlist", "YJDJH0"));
-            Get<Control>(s, "dttTo").Text = DateTime.Today.ToString("yyyy-MM-dd");
+            Ui.Get<Control>(s, "dttTo").Text = DateTime.Today.ToString("yyyy-MM-dd");
             Ui.Click(s, "btnSearch");
             Assert.Equal(new[] { "95001", "95003" }, Column(s, "dgvlist", "YJDJH0"));
 
@@ -162,12 +146,12 @@ namespace InspectSearch.Tests
             Assert.Equal("http://pacs/wz?id=95003", ClickCell(s, "dgvlist", "ClJybg", 1));
 
             // registration number, name and department
-            Get<Control>(s, "txtGhh").Text = "G95002";
+            Ui.Get<Control>(s, "txtGhh").Text = "G95002";
             Ui.Click(s, "btnSearch");
             Assert.Empty(Column(s, "dgvlist", "YJDJH0"));
-            Get<Control>(s, "txtGhh").Text = "";
-            Get<Control>(s, "txtName").Text = "赵";
-            ((System.Collections.Hashtable)Get<object>(s, "htKs"))["BMBH00"] = 952;
+            Ui.Get<Control>(s, "txtGhh").Text = "";
+            Ui.Get<Control>(s, "txtName").Text = "赵";
+            ((System.Collections.Hashtable)Ui.Get<object>(s, "htKs"))["BMBH00"] = 952;
             Ui.Click(s, "btnSearch");
             Assert.Equal(new[] { "95004" }, Column(s, "dgvlist", "YJDJH0"));
         }
@@ -176,8 +160,8 @@ namespace InspectSearch.Tests
         public void ExamSearch_ForOnePatient_AndWithADateRange()
         {
             Control s = Open("Examsearch", "95001");
-            Assert.Equal("张五", Get<Control>(s, "txtName").Text);
-            Assert.False(Get<Control>(s, "txtName").Enabled);
+            Assert.Equal("张五", Ui.Get<Control>(s, "txtName").Text);
+            Assert.False(Ui.Get<Control>(s, "txtName").Enabled);
             Assert.Equal(new[] { "95001" }, Column(s, "dgvlist", "YJDJH0"));
             Ui.Click(s, "btnExit");
             Assert.False(form.Visible);
@@ -205,22 +189,22 @@ namespace InspectSearch.Tests
             TestData.Exec("delete from bm_tyzd00 where zdmc00 = 'PACS报告网址'");
 
             // YS_SFMTYWBG: by patient; YS_SFSYJCPT: the report's fields
-            Param("YS_SFMTYWBG", "Y");
+            TestData.Param("YS_SFMTYWBG", "Y");
             Assert.Equal("http://pacs/report?id=&HisId=95001&kind=0", ClickCell(s, "dgvlist", "ClJybg", 0));
             TestData.Exec("delete from xt_xtcs00");
-            Param("YS_SFSYJCPT", "Y");
+            TestData.Param("YS_SFSYJCPT", "Y");
             string url = ClickCell(s, "dgvlist", "ClJybg", 0);
             Assert.StartsWith("http://pacs/report?id=?brxm00=张五&jch000=CT95001&xb0000=男&nl0000=56岁&brid00=95001&sqksmc=检查测试科", url);
             Assert.EndsWith("&bgsj00=2026-12-13 10:30:00&yymc00=示例医院", url);
 
             // YS_SFSYNBBROWSER with the browser's folder: NbBlowserCon shows it
-            Param("YS_SFSYNBBROWSER", "Y");
+            TestData.Param("YS_SFSYNBBROWSER", "Y");
             string folder = Application.StartupPath + "\\Jallalia.Browser";
             Directory.CreateDirectory(folder);
             try
             {
                 ClickCell(s, "dgvlist", "ClTxll", 0);
-                Assert.Equal("http://pacs/image?id=95001", Get<NbBlowserCon>(s, "ctrl").Url);
+                Assert.Equal("http://pacs/image?id=95001", Ui.Get<NbBlowserCon>(s, "ctrl").Url);
             }
             finally
             {
@@ -234,14 +218,14 @@ namespace InspectSearch.Tests
             Control s = Open("Examsearch", "95001", DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), DateTime.Today.ToString("yyyy-MM-dd"));
 
             // SFJK00 0: the pathology report of the exam number
-            DataGridViewX list = Get<DataGridViewX>(s, "dgvlist");
+            DataGridViewX list = Ui.Get<DataGridViewX>(s, "dgvlist");
             list.CurrentCell = list.Rows[2].Cells["ClJybg"];
             Ui.Call(s, "dgvlist_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["ClJybg"].Index, 2));
             Assert.Equal("95002", Ui.Get<string>(Application.OpenForms.OfType<Pathology>().Single(), "Yjdjh0"));
 
             // YS_QTPACS: the row's image address is the program, given the exam number and category
             TestData.Exec("update yj_yw0000 set yxurl0 = @p0 where yjdjh0 = 95001", Program(Path.Combine(tmp, "qtpacs.sh")));
-            Param("YS_QTPACS", "Y");
+            TestData.Param("YS_QTPACS", "Y");
             Ui.Click(s, "btnSearch");
             ClickCell(s, "dgvlist", "ClTxll", 0);
             Assert.Equal("95001 CT", Started());
@@ -249,7 +233,7 @@ namespace InspectSearch.Tests
             // YS_PACSCXLJYJDJH0: that program with the exam number, for any column
             File.Delete(Path.Combine(tmp, "args"));
             Program(Path.Combine(tmp, "pacs", "view.sh"));
-            Param("YS_PACSCXLJYJDJH0", Path.Combine(tmp, "pacs") + "\\view.sh");
+            TestData.Param("YS_PACSCXLJYJDJH0", Path.Combine(tmp, "pacs") + "\\view.sh");
             ClickCell(s, "dgvDetail", "ClJybg1", 1);
             Assert.Equal("95003", Started());
         }
@@ -257,13 +241,13 @@ namespace InspectSearch.Tests
         [Fact]
         public void PhysicalExamScanCardClearAndExit()
         {
-            Param("YS_TJJCJG", Path.Combine(tmp, "tj-"));
-            Param("YS_SFSCDZJKKEWM", "Y");
-            Param("YS_JCJYJGCXQKSFXS", "Y");
+            TestData.Param("YS_TJJCJG", Path.Combine(tmp, "tj-"));
+            TestData.Param("YS_SFSCDZJKKEWM", "Y");
+            TestData.Param("YS_JCJYJGCXQKSFXS", "Y");
             TestData.Exec("insert into xt_yhcs00(ygbh00, name00, value0) values (9501, 'YS_YXZJSRKH', 'Y')");
             Program(Path.Combine(tmp, "tj-95002"));
             Control s = Open("Examsearch");
-            Assert.True(Get<Control>(s, "btnTjjcjg").Visible);
+            Assert.True(Ui.Get<Control>(s, "btnTjjcjg").Visible);
             Ui.Click(s, "btnTjjcjg");
             Assert.Contains("尚未选择病人，请先读卡！！！", ui.Messages);
 
@@ -274,8 +258,8 @@ namespace InspectSearch.Tests
                 f.DialogResult = DialogResult.OK;
             });
             Ui.Click(s, "btnSm");
-            Assert.Equal("张五", Get<Control>(s, "txtName").Text);
-            Assert.Equal("G95001", Get<Control>(s, "txtGhh").Text);
+            Assert.Equal("张五", Ui.Get<Control>(s, "txtName").Text);
+            Assert.Equal("G95001", Ui.Get<Control>(s, "txtGhh").Text);
 
             // 读卡 from the reader, and a typed card number with Enter
             string card = "/tmp/emr-card";
@@ -288,11 +272,11 @@ namespace InspectSearch.Tests
             {
                 File.Delete(card);
             }
-            Assert.Equal("C95001", Get<Control>(s, "txtCardNo").Text);
-            Control cardNo = Get<Control>(s, "txtCardNo");
+            Assert.Equal("C95001", Ui.Get<Control>(s, "txtCardNo").Text);
+            Control cardNo = Ui.Get<Control>(s, "txtCardNo");
             cardNo.Text = "C95002";
             Ui.Call(s, "txtKh_KeyDown", cardNo, new KeyEventArgs(Keys.Return));
-            Assert.Equal("赵六", Get<Control>(s, "txtName").Text);
+            Assert.Equal("赵六", Ui.Get<Control>(s, "txtName").Text);
 
             // 体检检查结果 with the patient: the setting followed by the patient id
             Ui.Click(s, "btnTjjcjg");
@@ -300,8 +284,8 @@ namespace InspectSearch.Tests
 
             // 清空, then 退出 through the window's CloseForm
             Ui.Click(s, "btnClear");
-            Assert.Null(Get<string>(s, "brid00"));
-            Assert.Equal("", Get<Control>(s, "txtName").Text);
+            Assert.Null(Ui.Get<string>(s, "brid00"));
+            Assert.Equal("", Ui.Get<Control>(s, "txtName").Text);
             Assert.Empty(Column(s, "dgvlist", "YJDJH0"));
             Ui.Click(s, "btnExit");
             Assert.False(form.Visible);
@@ -309,7 +293,7 @@ namespace InspectSearch.Tests
 
         private Control ReadCard(Control s, string number)
         {
-            TextBox box = Get<TextBox>(s, "txtCardNo");
+            TextBox box = Ui.Get<TextBox>(s, "txtCardNo");
             box.Text = number;
             Ui.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
             return s;
@@ -323,7 +307,7 @@ namespace InspectSearch.Tests
             Ui.Click(s, "btnInspect");
             Assert.Contains("请先读卡，再进行操作！", ui.Messages);
             ReadCard(s, "C95001");
-            Assert.Equal(new[] { "张五", "男", "56岁" }, new[] { "txtname", "txtsex", "txtage" }.Select(n => Get<Control>(s, n).Text).ToArray());
+            Assert.Equal(new[] { "张五", "男", "56岁" }, new[] { "txtname", "txtsex", "txtage" }.Select(n => Ui.Get<Control>(s, n).Text).ToArray());
 
             Ui.Click(s, "btnInspect");
             Com.Obvivio.OutpatientEMR.InspectSearch.InspectSearch lab = Application.OpenForms.Cast<Form>()
@@ -332,12 +316,12 @@ namespace InspectSearch.Tests
 
             Ui.Click(s, "btnExam");
             Examsearch exam = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<Examsearch>()).Single();
-            Assert.Equal("张五", Get<Control>(exam, "txtName").Text);
+            Assert.Equal("张五", Ui.Get<Control>(exam, "txtName").Text);
             Ui.Click(exam, "btnExit");
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Controls.OfType<Examsearch>().Any());
 
             // YS_PACSEXELJ: that setting followed by the card number
-            Param("YS_PACSEXELJ", Path.Combine(tmp, "exam-"));
+            TestData.Param("YS_PACSEXELJ", Path.Combine(tmp, "exam-"));
             Program(Path.Combine(tmp, "exam-C95001"));
             Ui.Click(s, "btnExam");
             Assert.Equal("", Started());
@@ -367,7 +351,7 @@ namespace InspectSearch.Tests
         [Fact]
         public void LisViewer_PatientIdFollowsTheSelectTimeFlag()
         {
-            Param("XT_MZJYJK", "X");
+            TestData.Param("XT_MZJYJK", "X");
             TestData.Exec("insert into xt_yhcs00(ygbh00, name00, value0) values (9501, 'YS_YXZJSRKH', 'Y')");
             Control s = Open("ExamAndInspectSearch");
             ReadCard(s, "C95001");

@@ -70,42 +70,28 @@ namespace InspectSearch.Tests
                 "delete from bm_ygbm00 where ygbh00 = 9101; delete from bm_bmbm00 where bmbh00 in (911, 912); delete from xt_xtcs00; delete from xt_yhcs00");
         }
 
-        [System.Runtime.InteropServices.DllImport("libc")]
-        private static extern int chmod(string path, uint mode);
-
         private static string Day(int days)
         {
             return DateTime.Today.AddDays(days).ToString("yyyyMMdd");
         }
 
-        private static void Param(string name, string value)
-        {
-            TestData.Exec("insert into xt_xtcs00(name00, value0) values (@p0, @p1)", name, value);
-        }
-
         /// <summary>Opens the screen as the start does, shows it and lets it load.</summary>
         private Screen Open(params string[] args)
         {
-            form = Example.Program.Open("InspectSearch", args);
-            form.Show();
-            Ui.Pump();
+            form = Ui.Open("InspectSearch", args);
             return (Screen)form.Controls[0];
         }
 
-        private static T Get<T>(Screen s, string field)
-        {
-            return Ui.Get<T>(s, field);
-        }
 
         private static long?[] Rows(Screen s)
         {
-            return Get<DataGridViewX>(s, "dgvlist").Rows.Cast<DataGridViewRow>()
+            return Ui.Get<DataGridViewX>(s, "dgvlist").Rows.Cast<DataGridViewRow>()
                 .Select(r => ((Vw_jy_yw0000ExtDTO)r.DataBoundItem).Jyywid).Where(x => x >= 91000 && x < 92000).OrderBy(x => x).ToArray();
         }
 
         private static void Select(Screen s, long jyywid)
         {
-            DataGridViewX list = Get<DataGridViewX>(s, "dgvlist");
+            DataGridViewX list = Ui.Get<DataGridViewX>(s, "dgvlist");
             DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().First(r => ((Vw_jy_yw0000ExtDTO)r.DataBoundItem).Jyywid == jyywid);
             list.CurrentCell = row.Cells["zlxmjc"];
             Ui.Pump();
@@ -113,67 +99,67 @@ namespace InspectSearch.Tests
 
         private static string Text(Screen s, string field)
         {
-            return Get<Control>(s, field).Text;
+            return Ui.Get<Control>(s, field).Text;
         }
 
         [Fact]
         public void Search_EachFilterNarrowsTheList()
         {
             Screen s = Open();
-            Assert.Equal(DateTime.Today.AddDays(-14), Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
-            Assert.Equal(DateTime.Today, Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckEnd").Value);
-            Assert.False(Get<Control>(s, "txtSQKS").Enabled);
+            Assert.Equal(DateTime.Today.AddDays(-14), Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
+            Assert.Equal(DateTime.Today, Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckEnd").Value);
+            Assert.False(Ui.Get<Control>(s, "txtSQKS").Enabled);
             // the pickers' columns come from InspectSearch.resx
             Assert.Equal(new[] { "ZLXMID", "ZLXMJC", "ZLXMMC", "PYSM00", "WBSM00" },
-                Get<Medical.Control.DictionarySelector.SelectBox>(s, "ItemSelect").Setting.FieldList.Select(f => f.FieldName));
-            Assert.Equal(4, Get<Medical.Control.DictionarySelector.SelectBox>(s, "txtSQKS").Setting.SelectFieldList.Count);
+                Ui.Get<Medical.Control.DictionarySelector.SelectBox>(s, "ItemSelect").Setting.FieldList.Select(f => f.FieldName));
+            Assert.Equal(4, Ui.Get<Medical.Control.DictionarySelector.SelectBox>(s, "txtSQKS").Setting.SelectFieldList.Count);
             Func<Action, long?[]> search = set =>
             {
                 foreach (string box in new[] { "txtZYGH", "txtName", "txtYBH", "txtYJDH", "ItemSelect" })
                 {
-                    Get<Control>(s, box).Text = "";
+                    Ui.Get<Control>(s, box).Text = "";
                 }
-                Get<ComboBoxEx>(s, "cmbBBMC").SelectedIndex = 0;
-                Get<ComboBoxEx>(s, "cmbYQMCDH").SelectedIndex = 0;
-                Get<RadioButton>(s, "radbtnAll").Checked = true;
-                Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-14);
+                Ui.Get<ComboBoxEx>(s, "cmbBBMC").SelectedIndex = 0;
+                Ui.Get<ComboBoxEx>(s, "cmbYQMCDH").SelectedIndex = 0;
+                Ui.Get<RadioButton>(s, "radbtnAll").Checked = true;
+                Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-14);
                 set();
                 Ui.Click(s, "btnSelect");
                 return Rows(s);
             };
             // 全部 unchecked: the login department (911) and the last 14 days
             Assert.Equal(new long?[] { 91001, 91002 }, search(() => { }));
-            Assert.Equal(new long?[] { 91001 }, search(() => Get<Control>(s, "txtZYGH").Text = "G91001"));
-            Assert.Equal(new long?[] { 91001, 91002 }, search(() => Get<Control>(s, "txtName").Text = "张"));
-            Assert.Equal(new long?[] { 91002 }, search(() => Get<Control>(s, "txtYBH").Text = "T2"));
-            Assert.Equal(new long?[] { 91002 }, search(() => Get<Control>(s, "txtYJDH").Text = "91002"));
+            Assert.Equal(new long?[] { 91001 }, search(() => Ui.Get<Control>(s, "txtZYGH").Text = "G91001"));
+            Assert.Equal(new long?[] { 91001, 91002 }, search(() => Ui.Get<Control>(s, "txtName").Text = "张"));
+            Assert.Equal(new long?[] { 91002 }, search(() => Ui.Get<Control>(s, "txtYBH").Text = "T2"));
+            Assert.Equal(new long?[] { 91002 }, search(() => Ui.Get<Control>(s, "txtYJDH").Text = "91002"));
             Assert.Equal(new long?[] { 91002 }, search(() =>
             {
-                Get<Control>(s, "ItemSelect").Text = "尿常规T";
-                Get<System.Collections.Hashtable>(s, "returnObject")["ZLXMJC"] = "尿常规T";
+                Ui.Get<Control>(s, "ItemSelect").Text = "尿常规T";
+                Ui.Get<System.Collections.Hashtable>(s, "returnObject")["ZLXMJC"] = "尿常规T";
             }));
-            Assert.Equal(new long?[] { 91002 }, search(() => Get<ComboBoxEx>(s, "cmbBBMC").SelectedValue = "92"));
-            Assert.Equal(new long?[] { 91001 }, search(() => Get<ComboBoxEx>(s, "cmbYQMCDH").SelectedValue = "TQ1"));
-            Assert.Equal(new long?[] { 91002 }, search(() => Get<RadioButton>(s, "radbtnPrinted").Checked = true));
-            Assert.Equal(new long?[] { 91001 }, search(() => Get<RadioButton>(s, "radbtnNOPrint").Checked = true));
-            Assert.Equal(new long?[] { 91001, 91002, 91004 }, search(() => Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-45)));
-            Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-14);
+            Assert.Equal(new long?[] { 91002 }, search(() => Ui.Get<ComboBoxEx>(s, "cmbBBMC").SelectedValue = "92"));
+            Assert.Equal(new long?[] { 91001 }, search(() => Ui.Get<ComboBoxEx>(s, "cmbYQMCDH").SelectedValue = "TQ1"));
+            Assert.Equal(new long?[] { 91002 }, search(() => Ui.Get<RadioButton>(s, "radbtnPrinted").Checked = true));
+            Assert.Equal(new long?[] { 91001 }, search(() => Ui.Get<RadioButton>(s, "radbtnNOPrint").Checked = true));
+            Assert.Equal(new long?[] { 91001, 91002, 91004 }, search(() => Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-45)));
+            Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-14);
             // 全部 checked: no date, department, name, sample or item filter
             Assert.Equal(new long?[] { 91001, 91002, 91003, 91004 }, search(() =>
             {
-                Get<CheckBoxX>(s, "chkAll").Checked = true;
-                Get<Control>(s, "txtYBH").Text = "T2";
+                Ui.Get<CheckBoxX>(s, "chkAll").Checked = true;
+                Ui.Get<Control>(s, "txtYBH").Text = "T2";
             }));
-            Assert.Equal(new long?[] { 91003 }, search(() => Get<Control>(s, "txtZYGH").Text = "G91002"));
+            Assert.Equal(new long?[] { 91003 }, search(() => Ui.Get<Control>(s, "txtZYGH").Text = "G91002"));
             Assert.Empty(ui.Messages);
         }
 
         [Fact]
         public void Search_SettingsForDepartmentAndIdentityNumber()
         {
-            Param("YS_JYJGCXKSSFKX", "Y");
-            Param("YS_JYJCGJSFZCX", "Y");
-            Assert.True(Get<Control>(Open(), "txtSQKS").Enabled);
+            TestData.Param("YS_JYJGCXKSSFKX", "Y");
+            TestData.Param("YS_JYJCGJSFZCX", "Y");
+            Assert.True(Ui.Get<Control>(Open(), "txtSQKS").Enabled);
             form.Dispose();
             // 王二 has no identity number
             Open("", "G91002", "91002");
@@ -185,9 +171,9 @@ namespace InspectSearch.Tests
         [Fact]
         public void SelectingARequest_ShowsItsResults()
         {
-            Param("YS_YYBGXSSQDH", "Y");
+            TestData.Param("YS_YYBGXSSQDH", "Y");
             Screen s = Open();
-            Assert.True(Get<DataGridViewColumn>(s, "colYJDJH0").Visible);
+            Assert.True(Ui.Get<DataGridViewColumn>(s, "colYJDJH0").Visible);
             Ui.Click(s, "btnSelect");
             Select(s, 91001);
             Assert.Equal("张一", Text(s, "lblName"));
@@ -196,20 +182,20 @@ namespace InspectSearch.Tests
             Assert.Equal("血液T", Text(s, "lblBBZL"));
             Assert.Equal("检验测试科", Text(s, "lblSQKS"));
             Assert.Equal("中药颗粒", Text(s, "lblSlzqmc"));
-            Assert.True(Get<Control>(s, "lblSlzqmc").Visible);
-            DataGridViewX results = Get<DataGridViewX>(s, "dgvResult");
+            Assert.True(Ui.Get<Control>(s, "lblSlzqmc").Visible);
+            DataGridViewX results = Ui.Get<DataGridViewX>(s, "dgvResult");
             Assert.Equal(2, results.Rows.Count);
-            Assert.False(Get<Control>(s, "dgvXj").Visible);
+            Assert.False(Ui.Get<Control>(s, "dgvXj").Visible);
             // moving the selection reloads: the other request has bacteria and no herbal name
             Select(s, 91002);
             Assert.Equal("女", Text(s, "lblSex"));
             Assert.Equal("T2", Text(s, "lblYBH"));
             Assert.Empty(results.Rows);
-            Assert.True(Get<Control>(s, "dgvXj").Visible);
-            Assert.Equal("大肠埃希菌", Get<DataGridViewX>(s, "dgvXj").Rows[0].Cells["ZWMC00"].Value);
-            Assert.False(Get<Control>(s, "lblSlzqmc").Visible);
+            Assert.True(Ui.Get<Control>(s, "dgvXj").Visible);
+            Assert.Equal("大肠埃希菌", Ui.Get<DataGridViewX>(s, "dgvXj").Rows[0].Cells["ZWMC00"].Value);
+            Assert.False(Ui.Get<Control>(s, "lblSlzqmc").Visible);
             // an empty list clears the header and the results
-            Get<Control>(s, "txtYBH").Text = "无此样本";
+            Ui.Get<Control>(s, "txtYBH").Text = "无此样本";
             Ui.Click(s, "btnSelect");
             Assert.Equal("", Text(s, "lblName"));
             Assert.Equal("", Text(s, "lblSex"));
@@ -221,7 +207,7 @@ namespace InspectSearch.Tests
         public void Results_AbnormalRowsAreRed()
         {
             Screen s = Open("91001");
-            DataGridViewX results = Get<DataGridViewX>(s, "dgvResult");
+            DataGridViewX results = Ui.Get<DataGridViewX>(s, "dgvResult");
             results.ClearSelection();
             results.Refresh();
             Ui.Pump();
@@ -233,7 +219,7 @@ namespace InspectSearch.Tests
         public void Sex_OnlyMAndFAreShown()
         {
             Screen s = Open();
-            Get<CheckBoxX>(s, "chkAll").Checked = true;
+            Ui.Get<CheckBoxX>(s, "chkAll").Checked = true;
             Ui.Click(s, "btnSelect");
             Select(s, 91002);
             Assert.Equal("女", Text(s, "lblSex"));
@@ -249,17 +235,17 @@ namespace InspectSearch.Tests
         public void ClickingAResult_DrawsItsTrend()
         {
             Screen s = Open();
-            Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-45);
+            Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value = DateTime.Today.AddDays(-45);
             Ui.Click(s, "btnSelect");
             Select(s, 91001);
-            DataGridViewX results = Get<DataGridViewX>(s, "dgvResult");
+            DataGridViewX results = Ui.Get<DataGridViewX>(s, "dgvResult");
             results.CurrentCell = results.Rows[0].Cells["ItemName"];
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
-            Chart chart = Get<Chart>(s, "chart1");
+            Chart chart = Ui.Get<Chart>(s, "chart1");
             Assert.Equal(new[] { 7.5, 12.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).OrderBy(v => v).ToArray());
             Assert.Contains(Day(-40), chart.Series[0].Points.Select(p => p.AxisLabel));
             // a range that leaves out the older request
-            Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dataStart").Value = DateTime.Today.AddDays(-10);
+            Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dataStart").Value = DateTime.Today.AddDays(-10);
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
             Assert.Equal(new[] { 12.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).ToArray());
         }
@@ -272,7 +258,7 @@ namespace InspectSearch.Tests
             Assert.Empty(ui.Messages);
             form.Dispose();
 
-            Param("YS_JYDYFS", "1");
+            TestData.Param("YS_JYDYFS", "1");
             string log = Path.Combine(Path.GetTempPath(), "sdlis-test-" + Guid.NewGuid().ToString("N") + ".log");
             Environment.SetEnvironmentVariable("SDLIS_LOG", log);
             try
@@ -313,12 +299,12 @@ namespace InspectSearch.Tests
             }
             Assert.Equal("王二", Text(s, "txtName"));
             Assert.Equal("G91002", Text(s, "txtZYGH"));
-            Get<CheckBoxX>(s, "chkAll").Checked = true;
+            Ui.Get<CheckBoxX>(s, "chkAll").Checked = true;
             Ui.Click(s, "btnSelect");
             Assert.Equal(new long?[] { 91003 }, Rows(s));
 
             // YS_YXZJSRKH N: typed text is cleared
-            TextBoxX card = Get<TextBoxX>(s, "txtCardNo");
+            TextBoxX card = Ui.Get<TextBoxX>(s, "txtCardNo");
             card.Text = "C91001";
             Ui.Call(s, "txtKh_KeyDown", card, new KeyEventArgs(Keys.Return));
             Assert.Equal("", card.Text);
@@ -336,9 +322,9 @@ namespace InspectSearch.Tests
             form.Dispose();
 
             // 扫码
-            Param("YS_SFSCDZJKKEWM", "Y");
+            TestData.Param("YS_SFSCDZJKKEWM", "Y");
             s = Open();
-            Assert.True(Get<Control>(s, "btnSm").Visible);
+            Assert.True(Ui.Get<Control>(s, "btnSm").Visible);
             ui.When<DZPZDK>(f =>
             {
                 Ui.Get<TextBox>(f, "txtCode").Text = "C91002";
@@ -352,14 +338,14 @@ namespace InspectSearch.Tests
         [Fact]
         public void TheRestOfTheSurface()
         {
-            Param("YS_JCJYJGCXQKSFXS", "Y");
-            Param("YS_JYCXSFBHLS", "Y");
+            TestData.Param("YS_JCJYJGCXQKSFXS", "Y");
+            TestData.Param("YS_JYCXSFBHLS", "Y");
             Screen s = Open();
-            Assert.True(Get<Control>(s, "btnClear").Visible);
-            Assert.True(Get<Control>(s, "btnls").Visible);
-            DataGridViewX list = Get<DataGridViewX>(s, "dgvlist");
-            Get<CheckBoxX>(s, "chkAll").Checked = true;
-            Get<Control>(s, "txtZYGH").Text = "G91001";
+            Assert.True(Ui.Get<Control>(s, "btnClear").Visible);
+            Assert.True(Ui.Get<Control>(s, "btnls").Visible);
+            DataGridViewX list = Ui.Get<DataGridViewX>(s, "dgvlist");
+            Ui.Get<CheckBoxX>(s, "chkAll").Checked = true;
+            Ui.Get<Control>(s, "txtZYGH").Text = "G91001";
             Ui.Click(s, "btnSelect");
             Assert.Equal(new long?[] { 91001, 91004 }, Rows(s));
             Ui.Click(s, "btnselectAll");
@@ -375,24 +361,24 @@ namespace InspectSearch.Tests
                 info = string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text));
                 f.Close();
             });
-            Get<ContextMenuStrip>(s, "contextMenuStrip1").Items[0].PerformClick();
+            Ui.Get<ContextMenuStrip>(s, "contextMenuStrip1").Items[0].PerformClick();
             Assert.Contains("EDTA抗凝管2ml", info);
             Assert.Contains("血常规T", info);
 
             Ui.Click(s, "btnls");
-            Assert.True(Get<bool>(s, "sfcxls"));
+            Assert.True(Ui.Get<bool>(s, "sfcxls"));
             Assert.Equal(new long?[] { 91001, 91004 }, Rows(s));
             Ui.Click(s, "btnNON");
             Assert.Empty(list.Rows);
             Ui.Click(s, "btnls");
-            Get<Control>(s, "txtName").Text = "张一";
-            Get<Control>(s, "txtYBH").Text = "T1";
+            Ui.Get<Control>(s, "txtName").Text = "张一";
+            Ui.Get<Control>(s, "txtYBH").Text = "T1";
             Ui.Click(s, "btnClear");
             Assert.Empty(list.Rows);
             Assert.Equal("", Text(s, "txtName"));
             Assert.Equal("", Text(s, "txtYBH"));
-            Assert.Null(Get<string>(s, "brid00"));
-            Assert.Equal(DateTime.Today.AddDays(-14), Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
+            Assert.Null(Ui.Get<string>(s, "brid00"));
+            Assert.Equal(DateTime.Today.AddDays(-14), Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
             Assert.Empty(ui.Messages);
 
             Ui.Click(s, "btnClose");
@@ -403,10 +389,10 @@ namespace InspectSearch.Tests
         [Fact]
         public void JyzxMode_StartsTheViewerWithItsParameters()
         {
-            Param("XT_MZJYJK", "JYZX");
+            TestData.Param("XT_MZJYJK", "JYZX");
             Screen s = Open("", "", "91001");
-            Assert.True(Get<DataGridViewColumn>(s, "TXM000").Visible);
-            Assert.False(Get<Control>(s, "panelEx4").Visible);
+            Assert.True(Ui.Get<DataGridViewColumn>(s, "TXM000").Visible);
+            Assert.False(Ui.Get<Control>(s, "panelEx4").Visible);
             Assert.Contains("没有检验之星运行程序，请联系管理员。", ui.Messages);
 
             // a viewer that records its arguments, where the code looks for it; Mono starts a
@@ -418,11 +404,9 @@ namespace InspectSearch.Tests
             string url = Application.StartupPath + "\\\\JYZX\\pIQS.exe";
             string viewer = url.Replace('\\', '/');
             string args = Path.Combine(Path.GetTempPath(), "piqs-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.GetDirectoryName(viewer));
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" >> " + args + "\n");
+            TestData.Script(viewer, "echo \"$@\" >> " + args + "\n");
             try
             {
-                chmod(viewer, 0x1ed);
                 Select(s, 91002);
                 for (int i = 0; i < 50 && !File.Exists(args); i++)
                 {
@@ -443,13 +427,13 @@ namespace InspectSearch.Tests
         public void TheConstructorsCallersUse()
         {
             Screen s = Open("91002");
-            Assert.False(Get<Control>(s, "groupPanel1").Visible);
+            Assert.False(Ui.Get<Control>(s, "groupPanel1").Visible);
             Assert.Equal(new long?[] { 91002 }, Rows(s));
             Assert.Equal("T2", Text(s, "lblYBH"));
             form.Dispose();
 
             s = Open("G91001", "91001", DateTime.Today.AddDays(-35).ToString("yyyy-MM-dd"), DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
-            Assert.False(Get<Control>(s, "txtName").Enabled);
+            Assert.False(Ui.Get<Control>(s, "txtName").Enabled);
             Assert.Equal("张一", Text(s, "txtName"));
             Assert.Equal(new long?[] { 91001, 91002, 91004 }, Rows(s));
             form.Dispose();
@@ -457,7 +441,7 @@ namespace InspectSearch.Tests
             // JY mode asks the LIS (SQL Server) for the current patient's reports
             SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 91001 };
             s = Open("", "G91001", "91001", "JY", "1");
-            Assert.Equal("JY", Get<string>(s, "XT_MZJYJK"));
+            Assert.Equal("JY", Ui.Get<string>(s, "XT_MZJYJK"));
             Assert.Empty(ui.Messages);
         }
     }

@@ -1,7 +1,5 @@
 using System;
-using System.Configuration;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using com.obvivio.his.model.emr.ext;
@@ -56,23 +54,9 @@ namespace InspectSearch.Tests
 
         private static void Clean()
         {
-            Sql("delete from V_KM_LIS_RESULT where F_ReportBarCode like 'J9%'");
+            TestData.SqlServer("LIS", "delete from V_KM_LIS_RESULT where F_ReportBarCode like 'J9%'");
             TestData.Exec("delete from sf_brxxb0 where ghid00 between 92000 and 92999; delete from bm_brxxb0 where brid00 between 92000 and 92999;" +
                 "delete from bm_ygbm00 where ygbh00 between 92000 and 92999; delete from bm_bmbm00 where bmbh00 = 920; delete from xt_xtcs00 where name00 = 'XT_MZJYJK'");
-        }
-
-        private static void Sql(string sql, params object[] values)
-        {
-            using (SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["LIS"].ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? (object)DBNull.Value);
-                }
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>One result item of a LIS report, received that day at that hour, reported two hours later.</summary>
@@ -80,7 +64,7 @@ namespace InspectSearch.Tests
             string code, string item, string result, string hint, string suggestion)
         {
             DateTime d = DateTime.Today.AddDays(day);
-            Sql("insert into V_KM_LIS_RESULT(F_ReportBarCode, F_HospSampleNumber, F_PatientNumber, F_Name, F_Sex, F_Age, F_DepartmentName, " +
+            TestData.SqlServer("LIS", "insert into V_KM_LIS_RESULT(F_ReportBarCode, F_HospSampleNumber, F_PatientNumber, F_Name, F_Sex, F_Age, F_DepartmentName, " +
                 "F_NaturalItem, F_NaturalItemName, F_RecordTime, F_ReceiveTime, F_InputDate, F_AuthorizeTime, F_CheckerName, " +
                 "F_SingleItem, F_SingleItemName, F_Result, F_Unit, F_Hint, F_Reference, F_ItemDetailID, F_Suggestion) " +
                 "values (@p0, @p1, @p2, @p3, @p4, '45岁', '内科门诊', @p5, @p6, @p7, @p8, @p9, @p9, '王审核', @p10, @p11, @p12, 'u', @p13, '4-10', @p14, @p15)",
@@ -90,9 +74,7 @@ namespace InspectSearch.Tests
 
         private Screen Open(params string[] args)
         {
-            form = Example.Program.Open("InspectSearch", args);
-            form.Show();
-            Ui.Pump();
+            form = Ui.Open("InspectSearch", args);
             return (Screen)form.Controls[0];
         }
 

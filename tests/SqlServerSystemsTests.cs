@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -44,8 +43,8 @@ namespace InspectSearch.Tests
             SystemUtil.patient = null;
             SystemUtil.gsHospitalCode = Hospital;
             TestData.Exec("delete from bm_tyzd00 where zdmc00 in ('PACS图文报告网址', 'PACS图象浏览网址') and bh0000 = @p0", Hospital);
-            Sql("PACS", "delete from VPACS_REPORT where REPORT_ID like 'T9%'");
-            Sql("PIS", "delete from GWPIS_CSW where pisid like 'T9%'");
+            TestData.SqlServer("PACS", "delete from VPACS_REPORT where REPORT_ID like 'T9%'");
+            TestData.SqlServer("PIS", "delete from GWPIS_CSW where pisid like 'T9%'");
             // requested yesterday: T901 reported today, T902 yesterday; T903 requested days ago,
             // reported today; T904 weeks ago
             Report("T901", "90002", "李四海", "彩超 腹部", Today.AddHours(-1), Today.AddMinutes(2));
@@ -62,38 +61,22 @@ namespace InspectSearch.Tests
             }
             ui.Dispose();
             SystemUtil.patient = null;
-            Sql("PACS", "delete from VPACS_REPORT where REPORT_ID like 'T9%'");
-            Sql("PIS", "delete from GWPIS_CSW where pisid like 'T9%'");
+            TestData.SqlServer("PACS", "delete from VPACS_REPORT where REPORT_ID like 'T9%'");
+            TestData.SqlServer("PIS", "delete from GWPIS_CSW where pisid like 'T9%'");
             TestData.Exec("delete from bm_tyzd00 where zdmc00 in ('PACS图文报告网址', 'PACS图象浏览网址') and bh0000 = @p0", Hospital);
             TestData.Clear();
         }
 
-        private static void Sql(string name, string sql, params object[] values)
-        {
-            using (SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[name].ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, conn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                }
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         private static void Report(string id, string brid, string name, string title, DateTime requested, DateTime reported)
         {
-            Sql("PACS", "insert into VPACS_REPORT(REPORT_ID, STUDY_ID, REQUEST_NO, PATIENT_ID, PatientName, REPORT_TITLE, REQUEST_DEPT, REQUEST_NAME, REQUEST_TIME, REPORT_TIME) " +
+            TestData.SqlServer("PACS", "insert into VPACS_REPORT(REPORT_ID, STUDY_ID, REQUEST_NO, PATIENT_ID, PatientName, REPORT_TITLE, REQUEST_DEPT, REQUEST_NAME, REQUEST_TIME, REPORT_TIME) " +
                 "values (@p0, @p1, @p2, @p3, @p4, @p5, '内科门诊', '王医生', @p6, @p7)", id, "S" + id, "R" + id, brid, name, title, requested, reported);
         }
 
         /// <summary>Opens the screen as the example does and shows its window.</summary>
         private ExamsearchQTPacs Open()
         {
-            form = Example.Program.Open("ExamsearchQTPacs", new string[0]);
-            form.Show();
-            Ui.Pump();
+            form = Ui.Open("ExamsearchQTPacs");
             return (ExamsearchQTPacs)form.Controls[0];
         }
 
@@ -116,7 +99,7 @@ namespace InspectSearch.Tests
         [Fact]
         public void Pathology_ShowsTheFirstMatchingReportOrOnlyTheCaptions()
         {
-            Sql("PIS", "insert into GWPIS_CSW(pisid, stuffNum, candleNum, stuffInfo, microInfo, pathCheck, diagDoctor, recheckDoctor) " +
+            TestData.SqlServer("PIS", "insert into GWPIS_CSW(pisid, stuffNum, candleNum, stuffInfo, microInfo, pathCheck, diagDoctor, recheckDoctor) " +
                 "values ('T9001', 3, 5, '胃窦 2 块', '腺体增生', '慢性胃炎', '赵医生', '钱医生')");
             using (Pathology report = (Pathology)Example.Program.Open("Pathology", new[] { "T9001" }))
             {

@@ -1,3 +1,7 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.IO;
 using Com.Obvivio.PubSystem.Common.Data;
 
 namespace InspectSearch.Tests
@@ -15,6 +19,38 @@ namespace InspectSearch.Tests
         public static object Scalar(string sql, params object[] values)
         {
             return OracleDataAccess.ExecuteDataSet(sql, values).Tables[0].Rows[0][0];
+        }
+
+        /// <summary>A system parameter (XT_XTCS00).</summary>
+        public static void Param(string name, string value)
+        {
+            Exec("insert into xt_xtcs00(name00, value0) values (@p0, @p1)", name, value);
+        }
+
+        /// <summary>A statement on a SQL Server system (connection string name), through the stand-in.</summary>
+        public static void SqlServer(string connection, string sql, params object[] values)
+        {
+            using (SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[connection].ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? (object)DBNull.Value);
+                }
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int chmod(string path, uint mode);
+
+        /// <summary>An executable shell script at path (folders made as needed).</summary>
+        public static void Script(string path, string body)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, "#!/bin/sh\n" + body);
+            chmod(path, 0x1ed);
         }
 
         /// <summary>Removes every row the tests insert.</summary>

@@ -69,6 +69,21 @@ namespace InspectSearch.Tests
                 .Invoke(b, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Opens a screen as the start does, shows its window and lets it load.</summary>
+        public static Form Open(string screen, params string[] args)
+        {
+            Form form = Example.Program.Open(screen, args);
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        /// <summary>The values of one column of a grid, row by row.</summary>
+        public static string[] Column(DataGridView grid, string name)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[name].Value)).ToArray();
+        }
+
         /// <summary>Lets the screen handle what is waiting (Load, binding, painting).</summary>
         public static void Pump()
         {
