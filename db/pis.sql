@@ -4,8 +4,8 @@ CREATE TABLE gwpis_csw (
     pisid          varchar(50) NOT NULL,  -- examination number (Yjdjh0) the form is opened with
     stuffnum       integer,               -- 取材蜡块数
     candlenum      integer,               -- 取材材块数
-    stuffinfo      varchar(1000),         -- shown after 取材时间：
-    stufftime      timestamp,             -- shown in the 取材所见 text box
+    stuffinfo      varchar(1000),         -- 取材所见, shown in its text box
+    stufftime      timestamp,             -- 取材时间, shown after its label
     microinfo      text,                  -- 镜下所见
     pathcheck      text,                  -- 病理诊断
     diagdoctor     varchar(50),           -- 诊断医师

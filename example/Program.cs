@@ -33,7 +33,22 @@ namespace Example
             }
             Application.EnableVisualStyles();
             Login(rest[0]);
-            Application.Run(Open(rest[1], rest.GetRange(2, rest.Count - 2).ToArray()));
+            Run(Open(rest[1], rest.GetRange(2, rest.Count - 2).ToArray()));
+        }
+
+        /// <summary>
+        /// 运行界面: 危急值接收是对话框, 以 DialogResult 关闭, 要用 ShowDialog 显示
+        /// </summary>
+        public static void Run(Form form)
+        {
+            if (form is FrmWjzjs)
+            {
+                form.ShowDialog();
+            }
+            else
+            {
+                Application.Run(form);
+            }
         }
 
         /// <summary>

@@ -296,6 +296,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                         txtCardNo.Text = SystemUtil.sCardNo.Trim();
                         txtName.Text = brxx.Brxm00;
                         txtGhh.Text = brxx.Ghh000;
+                        brid00 = Convert.ToString(brxx.Brid00);
                     }
 
                 }

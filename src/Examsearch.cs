@@ -439,7 +439,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
 						string allUrl="";
                         if (SystemUtil.GetSystemParameter("YS_SFMTYWBG", "N") == "Y")
                         {
-                            allUrl = col2 + "&HisId=" + col4 + "&kind=0";
+                            allUrl = col3 + "&HisId=" + col4 + "&kind=0";
                         }
                         else
 							allUrl=col3 + colyjdjh;

@@ -35,8 +35,8 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 // time would repeat the values.
                 lblQclks.Text += reader["stuffNum"].ToString();
                 lblQccks.Text += reader["candleNum"].ToString();
-                lblQcsj.Text +=  reader["stuffInfo"].ToString();
-                txtQcsj.Text = reader["stuffTime"].ToString();
+                lblQcsj.Text +=  reader["stuffTime"].ToString();
+                txtQcsj.Text = reader["stuffInfo"].ToString();
                 txtJxsj.Text = reader["microInfo"].ToString();
                 txtBlzd.Text = reader["pathCheck"].ToString();
                 lblZdys.Text +=  reader["diagDoctor"].ToString();

@@ -98,41 +98,57 @@ namespace InspectSearch.Tests
             Assert.Contains("门诊危急值查询", csv);
             Assert.Contains("\"李四\"", csv);
 
-            string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs).Length : 0;
-            Ui.Click(query, "btnPrint");
-            for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs).Length == before); i++)
-            {
-                System.Threading.Thread.Sleep(200);
-            }
-            Assert.Equal(before + 1, Directory.GetFiles(pdfs).Length);
+            Assert.Contains(">李四<", Ui.Printed(() => Ui.Click(query, "btnPrint")));
         }
 
         [Fact]
         public void Receive_ListsTheDoctorsUnreceivedAlertsAndMarksThemSeenOnClose()
         {
-            FrmWjzjs form = (FrmWjzjs)Ui.Open("FrmWjzjs");
-            DataGridView grid = Ui.Get<DataGridView>(form, "dgvList");
-            Assert.Equal(new[] { "90001", "90002" }, Ui.Column(grid, "ID0000"));
+            string[] listed = null, left = null, allChecked = null, noneChecked = null;
+            bool openWhileUnhandled = false;
+            ui.When<FrmWjzjs>(form =>
+            {
+                DataGridView grid = Ui.Get<DataGridView>(form, "dgvList");
+                listed = Ui.Column(grid, "ID0000");
+                Ui.Click(form, "btnWjzReceive");
+                Ui.Click(form, "BtnSelectAll");
+                allChecked = Ui.Column(grid, "Check");
+                Ui.Click(form, "BtnSelectAll");
+                noneChecked = Ui.Column(grid, "Check");
+                grid.Rows[0].Cells["Check"].Value = true;
+                ui.When<FrmWjzdjb>(Register);
+                Ui.Click(form, "btnWjzReceive");
+                left = Ui.Column(grid, "ID0000");
 
-            Ui.Click(form, "btnWjzReceive");
-            Assert.Equal("请勾选危急值信息之后在进行接收！", ui.Messages.Last());
-            Ui.Click(form, "BtnSelectAll");
-            Assert.All(Ui.Column(grid, "Check"), v => Assert.Equal("True", v));
-            Ui.Click(form, "BtnSelectAll");
-            Assert.All(Ui.Column(grid, "Check"), v => Assert.Equal("False", v));
-            grid.Rows[0].Cells["Check"].Value = true;
-            ui.When<FrmWjzdjb>(Register);
-            Ui.Click(form, "btnWjzReceive");
-            Assert.Equal(new[] { "90002" }, Ui.Column(grid, "ID0000"));
-
-            TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_WJZWCLBNTC', 'Y')");
-            form.Close();
-            Assert.Equal("危急值未处理不能退出！", ui.Messages.Last());
-            Assert.True(form.Visible);
-            TestData.Exec("delete from xt_xtcs00 where name00 = 'YS_WJZWCLBNTC'");
-            form.Close();
+                TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_WJZWCLBNTC', 'Y')");
+                Ui.Click(form, "btnExit");
+                Ui.Pump();
+                openWhileUnhandled = form.Visible;
+                TestData.Exec("delete from xt_xtcs00 where name00 = 'YS_WJZWCLBNTC'");
+                Ui.Click(form, "btnExit");
+            });
+            Example.Program.Run(Example.Program.Open("FrmWjzjs", new string[0]));
+            Assert.Equal(new[] { "90001", "90002" }, listed);
+            Assert.Equal(new[] { "True", "True" }, allChecked);
+            Assert.Equal(new[] { "False", "False" }, noneChecked);
+            Assert.Equal(new[] { "90002" }, left);
+            Assert.True(openWhileUnhandled);
+            Assert.Equal(new[] { "请勾选危急值信息之后在进行接收！", "危急值登记表登记成功", "危急值未处理不能退出！" }, ui.Messages.ToArray());
             Assert.Equal("Y", TestData.Scalar("select mzsfcy from jy_wjztx0 where id0000 = 90002"));
+        }
+
+        [Fact]
+        public void Receive_ClosesWhenTheListEmpties()
+        {
+            TestData.Exec("insert into xt_xtcs00(name00, value0) values ('YS_WJZWCLBNTC', 'Y')");
+            ui.When<FrmWjzjs>(form =>
+            {
+                Ui.Click(form, "BtnSelectAll");
+                ui.When<FrmWjzdjb>(f => { Register(f); Register(f); });
+                Ui.Click(form, "btnWjzReceive");
+            });
+            Example.Program.Run(Example.Program.Open("FrmWjzjs", new string[0]));
+            Assert.Equal(new[] { "危急值登记表登记成功", "危急值登记表登记成功" }, ui.Messages.ToArray());
         }
 
         [Fact]

@@ -191,6 +191,7 @@ namespace InspectSearch.Tests
             // YS_SFMTYWBG: by patient; YS_SFSYJCPT: the report's fields
             TestData.Param("YS_SFMTYWBG", "Y");
             Assert.Equal("http://pacs/report?id=&HisId=95001&kind=0", ClickCell(s, "dgvlist", "ClJybg", 0));
+            Assert.Equal("http://pacs/image?id=&HisId=95001&kind=0", ClickCell(s, "dgvlist", "ClTxll", 0));
             TestData.Exec("delete from xt_xtcs00");
             TestData.Param("YS_SFSYJCPT", "Y");
             string url = ClickCell(s, "dgvlist", "ClJybg", 0);
@@ -251,16 +252,6 @@ namespace InspectSearch.Tests
             Ui.Click(s, "btnTjjcjg");
             Assert.Contains("尚未选择病人，请先读卡！！！", ui.Messages);
 
-            // 扫码
-            ui.When<DZPZDK>(f =>
-            {
-                Ui.Get<TextBox>(f, "txtCode").Text = "C95001";
-                f.DialogResult = DialogResult.OK;
-            });
-            Ui.Click(s, "btnSm");
-            Assert.Equal("张五", Ui.Get<Control>(s, "txtName").Text);
-            Assert.Equal("G95001", Ui.Get<Control>(s, "txtGhh").Text);
-
             // 读卡 from the reader, and a typed card number with Enter
             string card = "/tmp/emr-card";
             File.WriteAllText(card, "C95001");
@@ -282,6 +273,18 @@ namespace InspectSearch.Tests
             Ui.Click(s, "btnTjjcjg");
             Assert.Equal("", Started());
 
+            // 扫码 after the card: the scanned patient's requests
+            ui.When<DZPZDK>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtCode").Text = "C95001";
+                f.DialogResult = DialogResult.OK;
+            });
+            Ui.Click(s, "btnSm");
+            Assert.Equal("张五", Ui.Get<Control>(s, "txtName").Text);
+            Assert.Equal("G95001", Ui.Get<Control>(s, "txtGhh").Text);
+            Ui.Click(s, "btnSearch");
+            Assert.Equal(new[] { "95001" }, Column(s, "dgvlist", "YJDJH0"));
+
             // 清空, then 退出 through the window's CloseForm
             Ui.Click(s, "btnClear");
             Assert.Null(Ui.Get<string>(s, "brid00"));
@@ -293,8 +296,17 @@ namespace InspectSearch.Tests
 
         private Control ReadCard(Control s, string number)
         {
+            // typed key by key, as far as the box lets each through, then Enter
             TextBox box = Ui.Get<TextBox>(s, "txtCardNo");
-            box.Text = number;
+            foreach (char c in number)
+            {
+                KeyPressEventArgs key = new KeyPressEventArgs(c);
+                Ui.Call(box, "OnKeyPress", key);
+                if (!key.Handled)
+                {
+                    box.AppendText(c.ToString());
+                }
+            }
             Ui.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
             return s;
         }

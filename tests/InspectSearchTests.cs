@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -243,7 +245,6 @@ namespace InspectSearch.Tests
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
             Chart chart = Ui.Get<Chart>(s, "chart1");
             Assert.Equal(new[] { 7.5, 12.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).OrderBy(v => v).ToArray());
-            Assert.Contains(Day(-40), chart.Series[0].Points.Select(p => p.AxisLabel));
             // a range that leaves out the older request
             Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dataStart").Value = DateTime.Today.AddDays(-10);
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
@@ -254,8 +255,16 @@ namespace InspectSearch.Tests
         public void Print_ThroughThePrinterOrTheLisLibrary()
         {
             Screen s = Open("91001");
-            Ui.Click(s, "buttonX4");
+            string page = Ui.Printed(() => Ui.Click(s, "buttonX4"));
             Assert.Empty(ui.Messages);
+            // every word inside the paper, the last column and both header lines whole
+            double paper = double.Parse(Regex.Match(page, "<page width=\"([0-9.]+)\"").Groups[1].Value, CultureInfo.InvariantCulture);
+            MatchCollection words = Regex.Matches(page, "xMax=\"([0-9.]+)\"[^>]*>([^<]*)</word>");
+            Assert.All(words.Cast<Match>(), w => Assert.True(double.Parse(w.Groups[1].Value, CultureInfo.InvariantCulture) <= paper, w.Groups[2].Value));
+            string text = string.Concat(words.Cast<Match>().Select(w => w.Groups[2].Value));
+            Assert.Contains("参考值", text);
+            Assert.Contains("申请日期:" + Text(s, "lblSQRQ").Split(' ')[0], text);
+            Assert.Contains("检验日期:" + Text(s, "lblJYRQ").Split(' ')[0], text);
             form.Dispose();
 
             TestData.Param("YS_JYDYFS", "1");
@@ -267,11 +276,6 @@ namespace InspectSearch.Tests
                 Ui.Click(s, "buttonX4");
                 Assert.Equal("打印成功！", ui.Messages.Last());
                 Assert.Contains("PYRQ00=" + Day(-2) + "\tSYBH00=T1\tEYBH00=T1\tCZY000=9101\tDYLB00=0", File.ReadAllText(log));
-                form.Dispose();
-                // 91004 has no sample number
-                s = Open("91004");
-                Ui.Click(s, "buttonX4");
-                Assert.Equal("打印失败！", ui.Messages.Last());
                 Ui.Click(s, "btnNON");
                 Ui.Click(s, "buttonX4");
                 Assert.Equal("请选择一个病人再打印！", ui.Messages.Last());

@@ -99,13 +99,14 @@ namespace InspectSearch.Tests
         [Fact]
         public void Pathology_ShowsTheFirstMatchingReportOrOnlyTheCaptions()
         {
-            TestData.SqlServer("PIS", "insert into GWPIS_CSW(pisid, stuffNum, candleNum, stuffInfo, microInfo, pathCheck, diagDoctor, recheckDoctor) " +
-                "values ('T9001', 3, 5, '胃窦 2 块', '腺体增生', '慢性胃炎', '赵医生', '钱医生')");
+            TestData.SqlServer("PIS", "insert into GWPIS_CSW(pisid, stuffNum, candleNum, stuffInfo, stuffTime, microInfo, pathCheck, diagDoctor, recheckDoctor) " +
+                "values ('T9001', 3, 5, '胃窦 2 块', '2026-12-10 09:30', '腺体增生', '慢性胃炎', '赵医生', '钱医生')");
             using (Pathology report = (Pathology)Example.Program.Open("Pathology", new[] { "T9001" }))
             {
                 Assert.Equal("取材蜡块数：3", Ui.Get<Control>(report, "lblQclks").Text);
                 Assert.Equal("取材材块数：5", Ui.Get<Control>(report, "lblQccks").Text);
-                Assert.Equal("取材时间：胃窦 2 块", Ui.Get<Control>(report, "lblQcsj").Text);
+                Assert.Equal("取材时间：" + new DateTime(2026, 12, 10, 9, 30, 0), Ui.Get<Control>(report, "lblQcsj").Text);
+                Assert.Equal("胃窦 2 块", Ui.Get<Control>(report, "txtQcsj").Text);
                 Assert.Equal("腺体增生", Ui.Get<Control>(report, "txtJxsj").Text);
                 Assert.Equal("慢性胃炎", Ui.Get<Control>(report, "txtBlzd").Text);
                 Assert.Equal("诊断医师：赵医生", Ui.Get<Control>(report, "lblZdys").Text);

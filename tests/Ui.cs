@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,6 +78,36 @@ namespace InspectSearch.Tests
             form.Show();
             Pump();
             return form;
+        }
+
+        /// <summary>
+        /// Runs print and returns the page of the PDF it leaves in ~/PDF (the CUPS PDF queue) as
+        /// `pdftotext -bbox` gives it: the page's size and each word's box, in points.
+        /// </summary>
+        public static string Printed(Action print)
+        {
+            string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs).Length : 0;
+            print();
+            for (int i = 0; i < 150; i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                if (Directory.Exists(pdfs) && Directory.GetFiles(pdfs).Length > before)
+                {
+                    string pdf = new DirectoryInfo(pdfs).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
+                    ProcessStartInfo start = new ProcessStartInfo("pdftotext", "-bbox \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+                    using (Process text = Process.Start(start))
+                    {
+                        string page = text.StandardOutput.ReadToEnd();
+                        text.WaitForExit();
+                        if (text.ExitCode == 0 && page.Contains("</page>"))
+                        {
+                            return page;
+                        }
+                    }
+                }
+            }
+            throw new TimeoutException("nothing printed to " + pdfs);
         }
 
         /// <summary>The values of one column of a grid, row by row.</summary>

@@ -26,11 +26,6 @@ namespace Com.Obvivio.OutpatientEMR.ReadCardControl
         private RefreshYxzjsrkh refresh;
         private AfterReadCard afterReadCard;
 
-        public ReadCardControl()
-        {
-            DoubleClick += (s, e) => ReadCard(false);
-        }
-
         /// <summary>是否允许手工输入卡号 ("Y" 允许)</summary>
         public void setYS_YXZJSRKH(string value)
         {
@@ -45,7 +40,11 @@ namespace Com.Obvivio.OutpatientEMR.ReadCardControl
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // 不允许手工输入时只能读卡
+            // 不允许手工输入时只能读卡; 参数与回车时一样取当前的
+            if (refresh != null)
+            {
+                refresh(out YS_YXZJSRKH);
+            }
             if (YS_YXZJSRKH != "Y" && e.KeyChar != (char)Keys.Return)
             {
                 e.Handled = true;
