@@ -1,6 +1,6 @@
 // Stand-in for the chart control of System.Windows.Forms.DataVisualization: Mono's assembly of that
 // name lacks members the module calls (TitleCollection.Add) and draws no chart. Only what the
-// module uses; the chart draws its line series with markers, value labels, grid and titles.
+// module uses; the chart draws its titles and a line through each series' points.
 using System.Collections.ObjectModel;
 using System.Globalization;
 
@@ -11,21 +11,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal Action Changed;
 
         /// <summary>
-        /// Adds a point: a text X becomes the axis label of the point's position; Y values are
-        /// numbers or numeric text (other text throws, as in the .NET chart).
+        /// Adds a point after the others (the X value is not kept); Y values are numbers or
+        /// numeric text (other text throws, as in the .NET chart).
         /// </summary>
         public int AddXY(object xValue, params object[] yValue)
         {
             DataPoint point = new DataPoint();
-            if (xValue is string || xValue is DateTime)
-            {
-                point.AxisLabel = Convert.ToString(xValue);
-                point.XValue = Count + 1;
-            }
-            else
-            {
-                point.XValue = Convert.ToDouble(xValue, CultureInfo.InvariantCulture);
-            }
             point.YValues = new double[yValue.Length];
             for (int i = 0; i < yValue.Length; i++)
             {

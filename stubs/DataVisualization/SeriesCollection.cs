@@ -1,10 +1,10 @@
 // Stand-in for the chart control of System.Windows.Forms.DataVisualization: Mono's assembly of that
 // name lacks members the module calls (TitleCollection.Add) and draws no chart. Only what the
-// module uses; the chart draws its line series with markers, value labels, grid and titles.
+// module uses; the chart draws its titles and a line through each series' points.
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     public class SeriesCollection : NamedCollection<Series>
     {
-        internal SeriesCollection() : base(s => s.Name) { }
+        internal SeriesCollection() { }
     }
 }

@@ -9,17 +9,13 @@ using DevComponents.DotNetBar;
 namespace DevComponents.Editors.DateTimeAdv
 {
     /// <summary>
-    /// A date box: a text box plus a drop-down calendar button. Value is the date shown
-    /// (DateTime.MinValue when empty); setting Text parses it into Value, and typed text is
-    /// parsed as it changes. The text shows Value in the Format (Short, Long or YearMonth date
-    /// pattern of the current culture).
+    /// A date box: a text box. Value is the date shown (DateTime.MinValue when empty); setting
+    /// Text parses it into Value, and typed text is parsed as it changes. The text shows Value in
+    /// the Format (Short, Long or YearMonth date pattern of the current culture).
     /// </summary>
     public class DateTimeInput : Control, ISupportInitialize
     {
-        private static readonly string[] ExtraFormats = { "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss", "yyyyMMdd", "yyyy/MM/dd" };
-
         private readonly TextBox box = new TextBox();
-        private readonly Button dropButton = new Button();
         private readonly MonthCalendarAdv monthCalendar = new MonthCalendarAdv();
         private readonly ElementStyle backgroundStyle = new ElementStyle();
         private readonly InputButtonSettings buttonClear = new InputButtonSettings();
@@ -27,7 +23,6 @@ namespace DevComponents.Editors.DateTimeAdv
         private readonly InputButtonSettings buttonCustom2 = new InputButtonSettings();
         private readonly InputButtonSettings buttonDropDown = new InputButtonSettings();
         private readonly InputButtonSettings buttonFreeText = new InputButtonSettings();
-        private ToolStripDropDown dropDown;
         private DateTime? value;
         private eDateTimePickerFormat format;
         private bool showing;
@@ -35,19 +30,9 @@ namespace DevComponents.Editors.DateTimeAdv
         public DateTimeInput()
         {
             box.Dock = DockStyle.Fill;
-            box.TextChanged += BoxTextChanged;
-            box.Leave += delegate { ShowValue(); };
-            dropButton.Dock = DockStyle.Right;
-            dropButton.Width = 18;
-            dropButton.Text = "▼";
-            dropButton.Font = new Font(FontFamily.GenericSansSerif, 6f);
-            dropButton.TabStop = false;
-            dropButton.Visible = false;
-            dropButton.Click += DropButtonClick;
-            buttonDropDown.Changed += delegate { dropButton.Visible = buttonDropDown.Visible; };
-            monthCalendar.DateSelected += CalendarDateSelected;
+            box.TextChanged += new EventHandler(this.box_TextChanged);
+            box.Leave += new EventHandler(this.box_Leave);
             Controls.Add(box);
-            Controls.Add(dropButton);
             Size = new Size(120, box.PreferredHeight);
         }
 
@@ -136,8 +121,7 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             text = text.Trim();
             return DateTime.TryParseExact(text, DisplayFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out result)
-                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out result)
-                || DateTime.TryParseExact(text, ExtraFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
+                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
         }
 
         private void ShowValue()
@@ -147,7 +131,7 @@ namespace DevComponents.Editors.DateTimeAdv
             showing = false;
         }
 
-        private void BoxTextChanged(object sender, EventArgs e)
+        private void box_TextChanged(object sender, EventArgs e)
         {
             if (!showing)
             {
@@ -162,28 +146,9 @@ namespace DevComponents.Editors.DateTimeAdv
             OnTextChanged(EventArgs.Empty);
         }
 
-        private void DropButtonClick(object sender, EventArgs e)
+        private void box_Leave(object sender, EventArgs e)
         {
-            if (dropDown == null)
-            {
-                dropDown = new ToolStripDropDown();
-                dropDown.Padding = Padding.Empty;
-                ToolStripControlHost host = new ToolStripControlHost(monthCalendar);
-                host.Margin = Padding.Empty;
-                host.Padding = Padding.Empty;
-                dropDown.Items.Add(host);
-            }
-            monthCalendar.SetDate(value ?? DateTime.Today);
-            dropDown.Show(this, 0, Height);
-        }
-
-        private void CalendarDateSelected(object sender, DateRangeEventArgs e)
-        {
-            // A picked day keeps the time of day the value had.
-            Value = e.Start.Date + (value.HasValue ? value.Value.TimeOfDay : TimeSpan.Zero);
-            if (dropDown != null)
-                dropDown.Close();
-            box.Focus();
+            ShowValue();
         }
     }
 }

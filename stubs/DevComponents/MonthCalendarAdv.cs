@@ -6,18 +6,13 @@ using DevComponents.DotNetBar;
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    /// <summary>The calendar a DateTimeInput drops down: a WinForms MonthCalendar with DotNetBar's names.</summary>
+    /// <summary>A DateTimeInput's calendar settings (no calendar drops down): a WinForms MonthCalendar with DotNetBar's names.</summary>
     public class MonthCalendarAdv : MonthCalendar
     {
         private readonly ElementStyle backgroundStyle = new ElementStyle();
         private readonly ElementStyle commandsBackgroundStyle = new ElementStyle();
         private readonly ElementStyle navigationBackgroundStyle = new ElementStyle();
         private DayOfWeek firstDayOfWeek = DayOfWeek.Sunday;
-
-        public MonthCalendarAdv()
-        {
-            MaxSelectionCount = 1;
-        }
 
         public ElementStyle BackgroundStyle { get { return backgroundStyle; } }
         public ElementStyle CommandsBackgroundStyle { get { return commandsBackgroundStyle; } }

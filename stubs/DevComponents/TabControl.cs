@@ -9,7 +9,7 @@ namespace DevComponents.DotNetBar
     /// <summary>
     /// A tab control: a TabStrip of headers plus the pages (the tabs' AttachedControls, usually
     /// TabControlPanels). Only the selected tab's page is visible. Adding the first tab selects it;
-    /// removing tabs (Tabs.Remove, Tabs.Clear) also takes their pages out of Controls.
+    /// clearing the tabs (Tabs.Clear) also takes their pages out of Controls.
     /// </summary>
     public class TabControl : Control, ISupportInitialize
     {
@@ -43,12 +43,11 @@ namespace DevComponents.DotNetBar
             {
                 if (value == selectedTab || (value != null && !tabs.Contains(value)))
                     return;
-                TabItem old = selectedTab;
                 selectedTab = value;
                 UpdatePages();
                 strip.Invalidate();
                 if (SelectedTabChanged != null)
-                    SelectedTabChanged(this, new TabStripTabChangedEventArgs(old, value));
+                    SelectedTabChanged(this, new TabStripTabChangedEventArgs());
             }
         }
 
@@ -117,14 +116,14 @@ namespace DevComponents.DotNetBar
                 UpdatePages();
         }
 
-        internal void OnTabRemoved(TabItem tab, int index)
+        internal void OnTabRemoved(TabItem tab)
         {
             tab.Owner = null;
             if (tab.AttachedControl != null && tab.AttachedControl.Parent == this)
                 Controls.Remove(tab.AttachedControl);
             RefreshStrip();
             if (tab == selectedTab)
-                SelectedTab = tabs.Count == 0 ? null : tabs[Math.Min(index, tabs.Count - 1)];
+                SelectedTab = null;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

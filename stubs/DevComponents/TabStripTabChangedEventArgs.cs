@@ -3,16 +3,8 @@ using System;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>Data of TabControl.SelectedTabChanged: the tab selected before and the one selected now.</summary>
+    /// <summary>Data of TabControl.SelectedTabChanged; the handler reads the control's SelectedTab.</summary>
     public class TabStripTabChangedEventArgs : EventArgs
     {
-        public TabStripTabChangedEventArgs(TabItem oldTab, TabItem newTab)
-        {
-            OldTab = oldTab;
-            NewTab = newTab;
-        }
-
-        public TabItem OldTab { get; private set; }
-        public TabItem NewTab { get; private set; }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>The tabs of a TabControl; adding and removing tabs updates the control.</summary>
+    /// <summary>The tabs of a TabControl; adding and clearing tabs updates the control.</summary>
     public class TabsCollection : Collection<TabItem>
     {
         private readonly TabControl owner;
@@ -20,19 +20,12 @@ namespace DevComponents.DotNetBar
             owner.OnTabAdded(item);
         }
 
-        protected override void RemoveItem(int index)
-        {
-            TabItem item = this[index];
-            base.RemoveItem(index);
-            owner.OnTabRemoved(item, index);
-        }
-
         protected override void ClearItems()
         {
             List<TabItem> items = new List<TabItem>(this);
             base.ClearItems();
             foreach (TabItem item in items)
-                owner.OnTabRemoved(item, 0);
+                owner.OnTabRemoved(item);
         }
     }
 }

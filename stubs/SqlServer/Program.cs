@@ -1,10 +1,8 @@
 // The SQL Server stand-in: a plain TDS endpoint on 127.0.0.1 that Mono's System.Data.SqlClient
 // connects to in place of the LIS, PACS and pathology SQL Servers. Each connection's statements
 // run on the PostgreSQL database named by the login's Initial Catalog (lower-cased), after the
-// small T-SQL rewriting in TSqlRewriter. Settings come from App.config (SqlServer.exe.config);
-// any of them can be overridden on the command line as Key=Value.
+// small T-SQL rewriting in TSqlRewriter. Settings come from App.config (SqlServer.exe.config).
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
@@ -14,15 +12,10 @@ namespace SqlServerStandIn
 {
     internal static class Program
     {
-        private static readonly Dictionary<string, string> Overrides =
-            new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-
-        /// <summary>A setting from the command line, else App.config, else the default.</summary>
+        /// <summary>A setting from App.config, else the default.</summary>
         public static string Setting(string key, string defaultValue)
         {
-            string value;
-            if (Overrides.TryGetValue(key, out value)) return value;
-            value = ConfigurationManager.AppSettings[key];
+            string value = ConfigurationManager.AppSettings[key];
             return string.IsNullOrEmpty(value) ? defaultValue : value;
         }
 
@@ -33,13 +26,8 @@ namespace SqlServerStandIn
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " " + text);
         }
 
-        private static int Main(string[] args)
+        private static int Main()
         {
-            foreach (string arg in args)
-            {
-                int eq = arg.IndexOf('=');
-                if (eq > 0) Overrides[arg.Substring(0, eq).TrimStart('-', '/')] = arg.Substring(eq + 1);
-            }
             LogSql = Setting("LogSql", "true").Equals("true", StringComparison.OrdinalIgnoreCase);
             IPAddress address = IPAddress.Parse(Setting("ListenAddress", "127.0.0.1"));
             int port = int.Parse(Setting("Port", "14330"));

@@ -23,7 +23,6 @@ namespace SqlServerStandIn
         private int packetSize = 4096;
         private string database;
         private NpgsqlConnection pg;
-        private string pgConnectionString;
 
         public TdsSession(TcpClient client)
         {
@@ -133,7 +132,6 @@ namespace SqlServerStandIn
             int requested = BitConverter.ToInt32(m, 8);
             string user = LoginString(m, 40), app = LoginString(m, 48);
             database = LoginString(m, 68);
-            if (database == "") database = Program.Setting("DefaultDatabase", "postgres");
             NpgsqlConnectionStringBuilder csb = new NpgsqlConnectionStringBuilder();
             csb.Host = Program.Setting("PgHost", "127.0.0.1");
             csb.Port = int.Parse(Program.Setting("PgPort", "5433"));
@@ -142,10 +140,11 @@ namespace SqlServerStandIn
             csb.Database = database.ToLowerInvariant();
             csb.ApplicationName = "SqlServer stand-in";
             csb.Pooling = false;    // SqlClient pools the TDS connections; each holds its own
-            pgConnectionString = csb.ToString();
             try
             {
-                OpenPg();
+                pg = new NpgsqlConnection(csb.ToString());
+                pg.Open();
+                using (NpgsqlCommand set = new NpgsqlCommand("SET DateStyle TO 'ISO, MDY'", pg)) set.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -166,22 +165,6 @@ namespace SqlServerStandIn
             w.EnvChange(4, packetSize.ToString(CultureInfo.InvariantCulture), oldSize);
             w.Done(TdsWriter.TokDone, TdsWriter.DoneFinal, 0);
             return true;
-        }
-
-        private void OpenPg()
-        {
-            if (pg != null) pg.Dispose();
-            pg = new NpgsqlConnection(pgConnectionString);
-            pg.Open();
-            using (NpgsqlCommand set = new NpgsqlCommand("SET DateStyle TO 'ISO, MDY'", pg)) set.ExecuteNonQuery();
-        }
-
-        /// <summary>Whether an error means the PostgreSQL connection is gone (server restarted, network).</summary>
-        private bool ConnectionLost(Exception e)
-        {
-            PostgresException pe = e as PostgresException;
-            if (pe != null) return pe.SqlState.StartsWith("57P") || pe.SqlState.StartsWith("08");
-            return e is NpgsqlException || e is IOException || pg.FullState != System.Data.ConnectionState.Open;
         }
 
         /// <summary>Skips ALL_HEADERS (TDS 7.2+) if the message starts with one.</summary>
@@ -240,14 +223,6 @@ namespace SqlServerStandIn
                     RpcError(w, 2812, "SqlServer stand-in: only sp_executesql is supported, not " + proc, last);
                     continue;
                 }
-                // As SQL Server does, a parameter sent without a value (SqlParameter.Value null) is an error.
-                RpcParam missing = parameters.Find(p => p.IsDefault && parameters.IndexOf(p) >= 2);
-                if (missing != null)
-                {
-                    RpcError(w, 8178, "The parameterized query '" + Convert.ToString(parameters.Count > 1 ? parameters[1].Value : "")
-                        + "' expects the parameter '" + missing.Name + "', which was not supplied.", last);
-                    continue;
-                }
                 string sql = Convert.ToString(parameters[0].Value);
                 Execute(sql, parameters.GetRange(Math.Min(2, parameters.Count), Math.Max(0, parameters.Count - 2)), w, true, last);
             }
@@ -288,48 +263,33 @@ namespace SqlServerStandIn
             Dictionary<string, string> spelling = TSqlRewriter.IdentifierSpellings(tsql);
             bool pendingDone = false, failed = false;
             long pendingRows = 0, affected = -1;
-            int start = w.Length;
-            for (int attempt = 0; ; attempt++)
+            try
             {
-                try
+                using (NpgsqlCommand cmd = new NpgsqlCommand(sql, pg))
                 {
-                    if (sql.Trim().Length > 0)
+                    foreach (RpcParam p in parameters) cmd.Parameters.Add(p.ToNpgsql());
+                    using (NpgsqlDataReader reader = cmd.ExecuteReader())
                     {
-                        using (NpgsqlCommand cmd = new NpgsqlCommand(sql, pg))
+                        do
                         {
-                            foreach (RpcParam p in parameters) cmd.Parameters.Add(p.ToNpgsql());
-                            using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                            {
-                                do
-                                {
-                                    if (reader.FieldCount == 0) continue;
-                                    if (pendingDone) w.Done(doneToken, TdsWriter.DoneMore | TdsWriter.DoneCount, pendingRows, true);
-                                    pendingRows = SendResultSet(reader, w, spelling);
-                                    pendingDone = true;
-                                } while (reader.NextResult());
-                                affected = reader.RecordsAffected;
-                            }
-                        }
+                            if (reader.FieldCount == 0) continue;
+                            if (pendingDone) w.Done(doneToken, TdsWriter.DoneMore | TdsWriter.DoneCount, pendingRows, true);
+                            pendingRows = SendResultSet(reader, w, spelling);
+                            pendingDone = true;
+                        } while (reader.NextResult());
+                        affected = reader.RecordsAffected;
                     }
-                    break;
                 }
-                catch (Exception e) when (attempt == 0 && w.Length == start && ConnectionLost(e))
-                {
-                    // PostgreSQL was restarted or the connection broke: reconnect and run it again once.
-                    Program.Log("session " + spid + ": PostgreSQL connection lost (" + e.Message + "), reconnecting");
-                    try { OpenPg(); } catch (Exception) { }
-                }
-                catch (Exception e)
-                {
-                    failed = true;
-                    if (pendingDone) w.Done(doneToken, TdsWriter.DoneMore | TdsWriter.DoneCount, pendingRows, true);
-                    pendingDone = false;
-                    PostgresException pe = e as PostgresException;
-                    string text = pe != null ? pe.MessageText + " (PostgreSQL " + pe.SqlState + ")" : e.Message;
-                    Program.Log("error " + spid + ": " + text);
-                    w.Message(true, 50000, 16, text + " in: " + sql.Trim());
-                    break;
-                }
+            }
+            catch (Exception e)
+            {
+                failed = true;
+                if (pendingDone) w.Done(doneToken, TdsWriter.DoneMore | TdsWriter.DoneCount, pendingRows, true);
+                pendingDone = false;
+                PostgresException pe = e as PostgresException;
+                string text = pe != null ? pe.MessageText + " (PostgreSQL " + pe.SqlState + ")" : e.Message;
+                Program.Log("error " + spid + ": " + text);
+                w.Message(true, 50000, 16, text + " in: " + sql.Trim());
             }
 
             ushort status = failed ? TdsWriter.DoneError : (ushort)0;
@@ -381,32 +341,9 @@ namespace SqlServerStandIn
             foreach (object[] row in rows)
                 if (row[index] != null && !(row[index] is DBNull) && row[index].GetType() != type) type = typeof(string);
 
-            if (type == typeof(bool)) { c.Type = ResultColumn.BitN; c.Length = 1; }
-            else if (type == typeof(byte)) { c.Type = ResultColumn.IntN; c.Length = 1; }
-            else if (type == typeof(short)) { c.Type = ResultColumn.IntN; c.Length = 2; }
-            else if (type == typeof(int)) { c.Type = ResultColumn.IntN; c.Length = 4; }
-            else if (type == typeof(long)) { c.Type = ResultColumn.IntN; c.Length = 8; }
-            else if (type == typeof(float)) { c.Type = ResultColumn.FltN; c.Length = 4; }
-            else if (type == typeof(double)) { c.Type = ResultColumn.FltN; c.Length = 8; }
-            else if (type == typeof(DateTime) || type == typeof(DateTimeOffset)) { c.Type = ResultColumn.DateTimeN; c.Length = 8; }
-            else if (type == typeof(Guid)) { c.Type = ResultColumn.Guid; c.Length = 16; }
-            else if (type == typeof(decimal))
-            {
-                c.Type = ResultColumn.DecimalN;
-                foreach (object[] row in rows)
-                    if (row[index] is decimal)
-                        c.Scale = Math.Max(c.Scale, (byte)((decimal.GetBits((decimal)row[index])[3] >> 16) & 0xFF));
-                c.Scale = Math.Min(c.Scale, (byte)10);
-                // Values too large for 96 bits once scaled go as float instead.
-                foreach (object[] row in rows)
-                    if (row[index] is decimal && TdsWriter.Unscaled((decimal)row[index], c.Scale) == null) { c.Type = ResultColumn.FltN; c.Length = 8; }
-            }
-            else if (type == typeof(byte[]))
-            {
-                c.Type = ResultColumn.VarBinary;
-                foreach (object[] row in rows)
-                    if (row[index] is byte[] && ((byte[])row[index]).Length > 8000) c.Length = 0xFFFF;
-            }
+            // The tables' columns are varchar, text, timestamp and integer; literals are text or integer.
+            if (type == typeof(int)) { c.Type = ResultColumn.IntN; c.Length = 4; }
+            else if (type == typeof(DateTime)) { c.Type = ResultColumn.DateTimeN; c.Length = 8; }
             else
             {
                 for (int r = 0; r < rows.Count; r++)

@@ -10,15 +10,13 @@ namespace SqlServerStandIn
     /// <summary>One result column: its name and the TDS type it is sent as.</summary>
     internal sealed class ResultColumn
     {
-        public const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, DecimalN = 0x6A, DateTimeN = 0x6F,
-            Guid = 0x24, NVarChar = 0xE7, VarBinary = 0xA5;
+        public const byte IntN = 0x26, DateTimeN = 0x6F, NVarChar = 0xE7;
 
         public string Name;
         public byte Type;
-        public int Length;      // IntN/FltN: byte size; NVarChar/VarBinary: max bytes, 0xFFFF = max (PLP)
-        public byte Scale;      // DecimalN
+        public int Length;      // IntN/DateTimeN: byte size; NVarChar: max bytes, 0xFFFF = max (PLP)
 
-        public bool IsPlp { get { return (Type == NVarChar || Type == VarBinary) && Length == 0xFFFF; } }
+        public bool IsPlp { get { return Type == NVarChar && Length == 0xFFFF; } }
     }
 
     internal sealed class TdsWriter
@@ -131,8 +129,6 @@ namespace SqlServerStandIn
                 switch (c.Type)
                 {
                     case ResultColumn.NVarChar: UShort(c.Length); Bytes(Collation); break;
-                    case ResultColumn.VarBinary: UShort(c.Length); break;
-                    case ResultColumn.DecimalN: Byte(17); Byte(38); Byte(c.Scale); break;
                     default: Byte(c.Length); break;
                 }
                 BVarChar(c.Name);
@@ -150,16 +146,14 @@ namespace SqlServerStandIn
             if (v == null || v is DBNull)
             {
                 if (c.IsPlp) Long(-1);
-                else if (c.Type == ResultColumn.NVarChar || c.Type == ResultColumn.VarBinary) UShort(0xFFFF);
+                else if (c.Type == ResultColumn.NVarChar) UShort(0xFFFF);
                 else Byte(0);
                 return;
             }
             switch (c.Type)
             {
                 case ResultColumn.NVarChar:
-                case ResultColumn.VarBinary:
-                    byte[] data = c.Type == ResultColumn.NVarChar
-                        ? Encoding.Unicode.GetBytes(TextOf(v)) : (byte[])v;
+                    byte[] data = Encoding.Unicode.GetBytes(TextOf(v));
                     if (!c.IsPlp) { UShort(data.Length); Bytes(data); return; }
                     Long(data.Length);
                     if (data.Length > 0) { Int(data.Length); Bytes(data); }
@@ -167,30 +161,10 @@ namespace SqlServerStandIn
                     return;
                 case ResultColumn.IntN:
                     Byte(c.Length);
-                    long n = Convert.ToInt64(v);
-                    if (c.Length == 1) Byte((byte)n);
-                    else if (c.Length == 2) Bytes(BitConverter.GetBytes((short)n));
-                    else if (c.Length == 4) Int((int)n);
-                    else Long(n);
-                    return;
-                case ResultColumn.BitN:
-                    Byte(1);
-                    Byte((bool)v ? 1 : 0);
-                    return;
-                case ResultColumn.FltN:
-                    Byte(c.Length);
-                    if (c.Length == 4) Bytes(BitConverter.GetBytes(Convert.ToSingle(v)));
-                    else Bytes(BitConverter.GetBytes(Convert.ToDouble(v)));
-                    return;
-                case ResultColumn.DecimalN:
-                    decimal d = Convert.ToDecimal(v);
-                    int[] bits = decimal.GetBits(Unscaled(d, c.Scale).Value);
-                    Byte(17);
-                    Byte(d < 0 ? 0 : 1);
-                    Int(bits[0]); Int(bits[1]); Int(bits[2]); Int(0);
+                    Int((int)v);
                     return;
                 case ResultColumn.DateTimeN:
-                    DateTime t = v is DateTimeOffset ? ((DateTimeOffset)v).LocalDateTime : (DateTime)v;
+                    DateTime t = (DateTime)v;
                     int days = (int)Math.Floor((t.Date - SqlEpoch).TotalDays);
                     long ticks300 = (long)Math.Round(t.TimeOfDay.Ticks / (TimeSpan.TicksPerSecond / 300.0));
                     if (ticks300 >= 300L * 86400) { days++; ticks300 = 0; }
@@ -198,24 +172,6 @@ namespace SqlServerStandIn
                     Int(days);
                     Int((int)ticks300);
                     return;
-                case ResultColumn.Guid:
-                    Byte(16);
-                    Bytes(((Guid)v).ToByteArray());
-                    return;
-            }
-        }
-
-        /// <summary>The value times 10^scale, truncated to an integer; null if that overflows.</summary>
-        public static decimal? Unscaled(decimal d, int scale)
-        {
-            try
-            {
-                for (int i = 0; i < scale; i++) d *= 10;
-                return decimal.Truncate(d);
-            }
-            catch (OverflowException)
-            {
-                return null;
             }
         }
 
