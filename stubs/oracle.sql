@@ -24,95 +24,33 @@ LANGUAGE sql STABLE AS $$
     SELECT CASE WHEN a IS NULL THEN b ELSE a::text END
 $$;
 
--- DECODE(expr, search1, result1 [, search2, result2 ...] [, default]): the result of the first
--- search equal to expr (NULL and '' equal NULL and ''), else default, else NULL. Searches and
--- results of one common type: decode(FLAG00, '0', '未接收', '1', '已处理'), decode(n, 1, 10, 20).
-CREATE FUNCTION decode(expr anycompatible, VARIADIC args anycompatiblearray) RETURNS anycompatible
-LANGUAGE plpgsql STABLE AS $$
-DECLARE
-    n integer := coalesce(array_length(args, 1), 0);
-    i integer := 1;
-BEGIN
-    WHILE i < n LOOP
-        IF ((expr IS NULL OR expr::text = '') AND (args[i] IS NULL OR args[i]::text = ''))
-           OR expr = args[i] THEN
-            RETURN args[i + 1];
-        END IF;
-        i := i + 2;
-    END LOOP;
-    IF n % 2 = 1 THEN
-        RETURN args[n];
-    END IF;
-    RETURN NULL;
-END
+-- DECODE(expr, search, result, default) and DECODE(expr, search1, result1, search2, result2) on
+-- text, as the module's SQL calls it: decode(SFDCNY, 'Y', '是', '否'),
+-- decode(FLAG00, '0', ..., '1', '已处理'). The first search equal to expr gives its result.
+CREATE FUNCTION decode(e text, s1 text, r1 text, d text) RETURNS text
+LANGUAGE sql IMMUTABLE AS $$
+    SELECT CASE WHEN nullif(e, '') IS NOT DISTINCT FROM nullif(s1, '') THEN r1 ELSE d END
 $$;
 
--- DECODE with text results, up to 10 search/result pairs with or without a default, for a number
--- searched (decode(XB, 1, '男', '女')) and for text searched. PostgreSQL picks these over the one
--- above when they fit (their argument types match more exactly), so such calls also resolve when
--- every argument is a bare literal or NULL.
-DO $$
-DECLARE
-    kind text;
-    pairs integer;
-    dflt boolean;
-    params text;
-    body text;
-    eq text;
-BEGIN
-    FOREACH kind IN ARRAY ARRAY['numeric', 'text'] LOOP
-        FOR pairs IN 1 .. 10 LOOP
-            FOREACH dflt IN ARRAY ARRAY[false, true] LOOP
-                params := 'e ' || kind;
-                body := 'SELECT CASE';
-                FOR i IN 1 .. pairs LOOP
-                    params := params || format(', s%s %s, r%s text', i, kind, i);
-                    IF kind = 'text' THEN
-                        eq := format('nullif(e, %L) IS NOT DISTINCT FROM nullif(s%s, %L)', '', i, '');
-                    ELSE
-                        eq := format('e IS NOT DISTINCT FROM s%s', i);
-                    END IF;
-                    body := body || format(' WHEN %s THEN r%s', eq, i);
-                END LOOP;
-                IF dflt THEN
-                    params := params || ', d text';
-                    body := body || ' ELSE d';
-                END IF;
-                EXECUTE format('CREATE FUNCTION decode(%s) RETURNS text LANGUAGE sql IMMUTABLE AS %L',
-                               params, body || ' END');
-            END LOOP;
-        END LOOP;
-    END LOOP;
-END
+CREATE FUNCTION decode(e text, s1 text, r1 text, s2 text, r2 text) RETURNS text
+LANGUAGE sql IMMUTABLE AS $$
+    SELECT CASE WHEN nullif(e, '') IS NOT DISTINCT FROM nullif(s1, '') THEN r1
+                WHEN nullif(e, '') IS NOT DISTINCT FROM nullif(s2, '') THEN r2 END
 $$;
 
--- SF_BQ_CSRQTONL(birth date): the age as the HIS shows it, e.g. '35岁'; under a year '5月', under
--- a month '12天'. The birth date is the HIS text 'yyyyMMdd' (also 'yyyy-MM-dd [HH:mm:ss]');
--- NULL, empty or unreadable gives NULL.
+-- SF_BQ_CSRQTONL(birth date 'yyyyMMdd'): the age as the HIS shows it, e.g. '35岁'; under a year
+-- '5月', under a month '12天'. NULL or empty gives NULL.
 CREATE FUNCTION sf_bq_csrqtonl(csrq text) RETURNS varchar
-LANGUAGE plpgsql STABLE AS $$
-DECLARE
-    digits text := substr(regexp_replace(coalesce(csrq, ''), '[^0-9]', '', 'g'), 1, 8);
-BEGIN
-    IF length(digits) < 8 THEN
-        RETURN NULL;
-    END IF;
-    RETURN sf_bq_csrqtonl(to_date(digits, 'YYYYMMDD')::timestamp);
-EXCEPTION WHEN others THEN
-    RETURN NULL;
-END
-$$;
-
-CREATE FUNCTION sf_bq_csrqtonl(csrq timestamp) RETURNS varchar
 LANGUAGE sql STABLE AS $$
     SELECT CASE
-        WHEN csrq IS NULL THEN NULL
-        WHEN extract(year FROM age(current_date, csrq::date)) >= 1
-            THEN extract(year FROM age(current_date, csrq::date))::integer || '岁'
-        WHEN extract(month FROM age(current_date, csrq::date)) >= 1
-            THEN extract(month FROM age(current_date, csrq::date))::integer || '月'
-        ELSE greatest(current_date - csrq::date, 0) || '天'
+        WHEN d IS NULL THEN NULL
+        WHEN extract(year FROM age(current_date, d)) >= 1
+            THEN extract(year FROM age(current_date, d))::integer || '岁'
+        WHEN extract(month FROM age(current_date, d)) >= 1
+            THEN extract(month FROM age(current_date, d))::integer || '月'
+        ELSE greatest(current_date - d, 0) || '天'
     END
+      FROM (SELECT to_date(nullif(csrq, ''), 'YYYYMMDD') AS d) b
 $$;
 
 -- SP_ZS_WJZPTCS_ZYDZBL(mzzybz, yjdjh0, id0000): the body of the HL7 critical-value confirmation

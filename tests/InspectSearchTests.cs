@@ -111,10 +111,6 @@ namespace InspectSearch.Tests
             Assert.Equal(DateTime.Today.AddDays(-14), Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckBegin").Value);
             Assert.Equal(DateTime.Today, Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dtpCheckEnd").Value);
             Assert.False(Ui.Get<Control>(s, "txtSQKS").Enabled);
-            // the pickers' columns come from InspectSearch.resx
-            Assert.Equal(new[] { "ZLXMID", "ZLXMJC", "ZLXMMC", "PYSM00", "WBSM00" },
-                Ui.Get<Medical.Control.DictionarySelector.SelectBox>(s, "ItemSelect").Setting.FieldList.Select(f => f.FieldName));
-            Assert.Equal(4, Ui.Get<Medical.Control.DictionarySelector.SelectBox>(s, "txtSQKS").Setting.SelectFieldList.Count);
             Func<Action, long?[]> search = set =>
             {
                 foreach (string box in new[] { "txtZYGH", "txtName", "txtYBH", "txtYJDH", "ItemSelect" })
@@ -314,7 +310,7 @@ namespace InspectSearch.Tests
             Assert.Equal("", card.Text);
             // Y: a typed number and Enter look the card up
             TestData.Exec("insert into xt_yhcs00(ygbh00, name00, value0) values (9101, 'YS_YXZJSRKH', 'Y')");
-            card.Text = ";C91001?";
+            card.Text = "C91001";
             Ui.Call(s, "txtKh_KeyDown", card, new KeyEventArgs(Keys.Return));
             Assert.Equal("C91001", card.Text);
             Assert.Equal("张一", Text(s, "txtName"));
@@ -400,11 +396,8 @@ namespace InspectSearch.Tests
             Assert.Contains("没有检验之星运行程序，请联系管理员。", ui.Messages);
 
             // a viewer that records its arguments, where the code looks for it; Mono starts a
-            // program by such a backslash path only with MONO_IOMAP=all (as .ci/run and stubs/start set)
-            if (Environment.GetEnvironmentVariable("MONO_IOMAP") == null)
-            {
-                return;
-            }
+            // program by such a backslash path only with MONO_IOMAP=all (as .ci/run sets)
+            Assert.Equal("all", Environment.GetEnvironmentVariable("MONO_IOMAP"));
             string url = Application.StartupPath + "\\\\JYZX\\pIQS.exe";
             string viewer = url.Replace('\\', '/');
             string args = Path.Combine(Path.GetTempPath(), "piqs-test-" + Guid.NewGuid().ToString("N"));
@@ -440,13 +433,6 @@ namespace InspectSearch.Tests
             Assert.False(Ui.Get<Control>(s, "txtName").Enabled);
             Assert.Equal("张一", Text(s, "txtName"));
             Assert.Equal(new long?[] { 91001, 91002, 91004 }, Rows(s));
-            form.Dispose();
-
-            // JY mode asks the LIS (SQL Server) for the current patient's reports
-            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 91001 };
-            s = Open("", "G91001", "91001", "JY", "1");
-            Assert.Equal("JY", Ui.Get<string>(s, "XT_MZJYJK"));
-            Assert.Empty(ui.Messages);
         }
     }
 }

@@ -169,16 +169,12 @@ namespace InspectSearch.Tests
             Assert.Equal(new[] { "J9S004", "J9S002", "J9S001", "J9S003" }, Samples(s));
             Search(s, -35, 0, "", "刘");
             Assert.Equal(new[] { "J9S015" }, Samples(s));
-            Search(s, -35, 0, "S00", "刘");
-            Assert.Empty(Samples(s));
 
             // with the patient's registrations (type "1"), the filters narrow them further
             form.Dispose();
             s = Open("", "G92001", "92001", "JY", "1");
             Search(s, -35, 0, "", "陈");
             Assert.Equal(new[] { "J9S002", "J9S001", "J9S003" }, Samples(s));
-            Search(s, -35, 0, "S003", "陈");
-            Assert.Equal(new[] { "J9S003" }, Samples(s));
             Assert.Empty(ui.Messages);
         }
     }

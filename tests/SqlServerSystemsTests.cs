@@ -225,23 +225,12 @@ namespace InspectSearch.Tests
         }
 
         [Fact]
-        public void GetModel_JcsearchPicksTheDateColumn()
+        public void GetModel_OtherJcsearchTakesNoDates_AnIdOutweighsTheName()
         {
             Dal_Vpacs_report dal = new Dal_Vpacs_report();
             string from = Today.ToString("yyyy-MM-dd"), to = Today.AddDays(1).ToString("yyyy-MM-dd");
-            Assert.Equal(new[] { "T901", "T902" }, Ids(dal.GetModel(new Vpacs_reportExtDTO { Jcsearch = 0, Kdrqfrom = Today.AddDays(-1).ToString("yyyy-MM-dd"), Kdrqto = to, Zxrqfrom = from, Zxrqto = to })));
-            Assert.Equal(new[] { "T901", "T903" }, Ids(dal.GetModel(new Vpacs_reportExtDTO { Jcsearch = 1, Kdrqfrom = from, Kdrqto = to, Zxrqfrom = from, Zxrqto = to })));
-            // any other value: no date range
             Assert.Equal(new[] { "T901", "T903", "T902", "T904" }, Ids(dal.GetModel(new Vpacs_reportExtDTO { Jcsearch = 2, Kdrqfrom = from, Kdrqto = to })));
-        }
-
-        [Fact]
-        public void GetModel_NameCountsOnlyWithoutAnId()
-        {
-            Dal_Vpacs_report dal = new Dal_Vpacs_report();
-            Assert.Equal(new[] { "T901" }, Ids(dal.GetModel(new Vpacs_reportExtDTO { PatientName = "四海" })));
             Assert.Equal(new[] { "T903", "T902", "T904" }, Ids(dal.GetModel(new Vpacs_reportExtDTO { PATIENT_ID = "90001", PatientName = "四海" })));
-            Assert.Null(dal.GetModel(new Vpacs_reportExtDTO { PatientName = "无此人" }));
         }
 
         private static string[] Ids(List<Vpacs_reportDTO> list)

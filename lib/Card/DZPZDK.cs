@@ -20,18 +20,23 @@ namespace Com.Obvivio.OutpatientEMR.Common.Frm
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(320, 70);
-            Label label = new Label { Text = "请扫描电子健康卡二维码：", Location = new Point(10, 10), AutoSize = true };
+            Label label = new Label();
+            label.Text = "请扫描电子健康卡二维码：";
+            label.Location = new Point(10, 10);
+            label.AutoSize = true;
             txtCode.Location = new Point(10, 35);
             txtCode.Width = 300;
-            txtCode.KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Return && txtCode.Text.Trim() != "")
-                {
-                    DialogResult = DialogResult.OK;
-                }
-            };
+            txtCode.KeyDown += new KeyEventHandler(this.txtCode_KeyDown);
             Controls.Add(label);
             Controls.Add(txtCode);
+        }
+
+        private void txtCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return && txtCode.Text.Trim() != "")
+            {
+                DialogResult = DialogResult.OK;
+            }
         }
 
         /// <summary>

@@ -17,12 +17,18 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             ArrayList list = new ArrayList();
             if (firstName != null)
             {
-                list.Add(new NameValueEntity { Name = firstName, Value = firstValue });
+                NameValueEntity first = new NameValueEntity();
+                first.Name = firstName;
+                first.Value = firstValue;
+                list.Add(first);
             }
             string sql = "select " + (distinct == 1 ? "distinct " : "") + name + " as name, " + value + " as value from " + table + " " + (where ?? "");
             foreach (DataRow row in SqliteQueryMgr.getInstance().queryDataServiceOracle(sql).Rows)
             {
-                list.Add(new NameValueEntity { Name = row["name"] + "", Value = row["value"] + "" });
+                NameValueEntity entity = new NameValueEntity();
+                entity.Name = row["name"] + "";
+                entity.Value = row["value"] + "";
+                list.Add(entity);
             }
             return list;
         }

@@ -21,7 +21,7 @@ namespace Com.Obvivio.PubSystem.Common.Sevicetransfer
                 object v = p.GetValue(dto, null);
                 if (v != null)
                 {
-                    values[p.Name] = v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss") : v.ToString();
+                    values[p.Name] = v.ToString();
                 }
             }
             DataSet ds = HisServiceClient.Post("service/" + serviceId, values);

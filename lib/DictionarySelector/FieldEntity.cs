@@ -29,17 +29,5 @@ namespace Medical.Control.DictionarySelector
         public FieldEntity()
         {
         }
-
-        public FieldEntity(string fieldName, string caption, int width)
-        {
-            FieldName = fieldName;
-            Caption = caption;
-            Width = width;
-        }
-
-        public override string ToString()
-        {
-            return FieldName + "," + Caption + "," + Width;
-        }
     }
 }

@@ -235,8 +235,8 @@ namespace Medical.Control.DictionarySelector
                 list.HideSelection = true;
                 list.TabStop = false;
                 list.Visible = false;
-                list.MouseClick += List_MouseClick;
-                list.Leave += delegate { BeginInvoke(new MethodInvoker(HideIfFocusGone)); };
+                list.MouseClick += new MouseEventHandler(this.List_MouseClick);
+                list.Leave += new EventHandler(this.List_Leave);
             }
             if (list.Parent != form)
             {
@@ -264,29 +264,13 @@ namespace Medical.Control.DictionarySelector
             }
             list.EndUpdate();
 
-            // 放在文本框下方; 下方放不下而上方更宽时放在上方
+            // 放在文本框下方
             Size size = setting.SelectorSize.IsEmpty ? new Size(412, 298) : setting.SelectorSize;
             Size client = form.ClientSize;
             Point below = form.PointToClient(PointToScreen(new Point(0, Height)));
-            int spaceBelow = client.Height - below.Y;
-            int spaceAbove = below.Y - Height;
             int width = Math.Min(size.Width, client.Width);
-            int height = size.Height;
-            int y = below.Y;
-            if (height > spaceBelow)
-            {
-                if (spaceAbove > spaceBelow)
-                {
-                    height = Math.Min(height, spaceAbove);
-                    y = spaceAbove - height;
-                }
-                else
-                {
-                    height = spaceBelow;
-                }
-            }
             int x = Math.Max(0, Math.Min(below.X, client.Width - width));
-            list.Bounds = new Rectangle(x, y, width, height);
+            list.Bounds = new Rectangle(x, below.Y, width, size.Height);
             list.Visible = true;
             list.BringToFront();
             MoveTo(0);
@@ -323,6 +307,11 @@ namespace Medical.Control.DictionarySelector
                 item.ForeColor = item.Index == current ? SystemColors.HighlightText : list.ForeColor;
             }
             list.EnsureVisible(current);
+        }
+
+        private void List_Leave(object sender, EventArgs e)
+        {
+            BeginInvoke(new MethodInvoker(HideIfFocusGone));
         }
 
         private void List_MouseClick(object sender, MouseEventArgs e)

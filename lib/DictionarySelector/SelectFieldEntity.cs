@@ -23,10 +23,5 @@ namespace Medical.Control.DictionarySelector
         {
             FieldName = fieldName;
         }
-
-        public override string ToString()
-        {
-            return FieldName;
-        }
     }
 }

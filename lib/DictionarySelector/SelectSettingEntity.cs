@@ -105,11 +105,5 @@ namespace Medical.Control.DictionarySelector
         public string TreeLevelParentField { get; set; }
         public string TreeLevelType { get; set; }
         public int TreeLevelNumber { get; set; }
-
-        public SelectSettingEntity()
-        {
-            SelectorSize = new Size(412, 298);
-            Top = "30";
-        }
     }
 }

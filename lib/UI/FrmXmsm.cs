@@ -26,19 +26,20 @@ namespace Com.Obvivio.OutpatientEMR.Common.Frm
             MinimizeBox = false;
             MaximizeBox = false;
             ClientSize = new Size(420, 300);
-            Label lblName = new Label
-            {
-                Text = "项目：" + row["ZLXMJC"] + "    " + Convert.ToString(row["ZLXMMC"]),
-                Dock = DockStyle.Top,
-                Height = 28,
-                TextAlign = ContentAlignment.MiddleLeft
-            };
+            Label lblName = new Label();
+            lblName.Text = "项目：" + row["ZLXMJC"] + "    " + Convert.ToString(row["ZLXMMC"]);
+            lblName.Dock = DockStyle.Top;
+            lblName.Height = 28;
+            lblName.TextAlign = ContentAlignment.MiddleLeft;
             txtXmsm.Multiline = true;
             txtXmsm.ReadOnly = true;
             txtXmsm.ScrollBars = ScrollBars.Vertical;
             txtXmsm.Dock = DockStyle.Fill;
             txtXmsm.Text = Convert.ToString(row["XMSM00"]);
-            Button btnClose = new Button { Text = "关闭", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+            Button btnClose = new Button();
+            btnClose.Text = "关闭";
+            btnClose.Dock = DockStyle.Bottom;
+            btnClose.DialogResult = DialogResult.OK;
             Controls.Add(txtXmsm);
             Controls.Add(lblName);
             Controls.Add(btnClose);

@@ -23,8 +23,14 @@ namespace Com.Obvivio.PubSystem.Common.Util
             MaximizeBox = false;
             MinimizeBox = false;
             ClientSize = new Size(300, 140);
-            Label lblFrom = new Label { Text = "开始日期", Location = new Point(15, 18), AutoSize = true };
-            Label lblTo = new Label { Text = "结束日期", Location = new Point(15, 50), AutoSize = true };
+            Label lblFrom = new Label();
+            lblFrom.Text = "开始日期";
+            lblFrom.Location = new Point(15, 18);
+            lblFrom.AutoSize = true;
+            Label lblTo = new Label();
+            lblTo.Text = "结束日期";
+            lblTo.Location = new Point(15, 50);
+            lblTo.AutoSize = true;
             dtpFrom.Format = DateTimePickerFormat.Custom;
             dtpFrom.CustomFormat = "yyyy-MM-dd";
             dtpFrom.Location = new Point(85, 14);
@@ -40,21 +46,24 @@ namespace Com.Obvivio.PubSystem.Common.Util
             chkOld.AutoSize = true;
             btnOk.Text = "确定";
             btnOk.Location = new Point(120, 105);
-            btnOk.Click += (s, e) =>
-            {
-                if (dtpFrom.Value.Date > dtpTo.Value.Date)
-                {
-                    MessageBox.Show("开始日期不能晚于结束日期！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
-                }
-                DialogResult = DialogResult.Yes;
-            };
+            btnOk.Click += new EventHandler(this.btnOk_Click);
             btnCancel.Text = "取消";
             btnCancel.Location = new Point(205, 105);
             btnCancel.DialogResult = DialogResult.Cancel;
             AcceptButton = btnOk;
             CancelButton = btnCancel;
-            Controls.AddRange(new Control[] { lblFrom, dtpFrom, lblTo, dtpTo, chkOld, btnOk, btnCancel });
+            Controls.Add(lblFrom);
+            Controls.Add(dtpFrom);
+            Controls.Add(lblTo);
+            Controls.Add(dtpTo);
+            Controls.Add(chkOld);
+            Controls.Add(btnOk);
+            Controls.Add(btnCancel);
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Yes;
         }
 
         /// <summary>开始日期 00:00:00</summary>

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.dto
 {
-    /// <summary>危急值提醒 (JY_WJZTX0): the fields the handling form writes</summary>
+    /// <summary>危急值提醒 (JY_WJZTX0): 处理表单写入的字段</summary>
     public class Jy_wjztx0DTO
     {
         public int? Id0000 { get; set; }

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.extdto
 {
-    /// <summary>检验结果 with item names (VIEW_JY_JYJG00)</summary>
+    /// <summary>检验结果及项目名称 (VIEW_JY_JYJG00)</summary>
     public class View_jy_jyjg00ExtDTO
     {
         public long? Jyywid { get; set; }

@@ -1,6 +1,6 @@
 namespace Com.Obvivio.NursingStation.Entity.Common.model.emr.ext
 {
-    /// <summary>PACS 报告 query filters</summary>
+    /// <summary>PACS 报告的查询条件</summary>
     public class Vpacs_reportExtDTO
     {
         public string PATIENT_ID { get; set; }

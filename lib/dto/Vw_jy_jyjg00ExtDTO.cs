@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.emr.ext
 {
-    /// <summary>危急值 results of a sample: VW_JY_JYJG00, VW_JY_XJJG00 bacteria, VW_JY_YMJG00 susceptibility</summary>
+    /// <summary>一个标本的危急值结果: VW_JY_JYJG00 结果, VW_JY_XJJG00 细菌, VW_JY_YMJG00 药敏</summary>
     public class Vw_jy_jyjg00ExtDTO
     {
         public string Pyrq00 { get; set; }

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.emr.ext
 {
-    /// <summary>检验申请 (VW_JY_YW0000) and its query filters</summary>
+    /// <summary>检验申请 (VW_JY_YW0000) 及其查询条件</summary>
     public class Vw_jy_yw0000ExtDTO
     {
         public long? Jyywid { get; set; }

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.extdto
 {
-    /// <summary>LIS 结果 (VW_LIS_FROMLIS); every property set is a filter</summary>
+    /// <summary>LIS 结果 (VW_LIS_FROMLIS); 赋值的属性都是查询条件</summary>
     public class Vw_lis_fromlisExtDTO
     {
         public long? Jyywid { get; set; }

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.extdto
 {
-    /// <summary>门诊危急值 (VW_YS_WJZTX0_MZDZBL) and its query filters</summary>
+    /// <summary>门诊危急值 (VW_YS_WJZTX0_MZDZBL) 及其查询条件</summary>
     public class Vw_ys_wjztx0_mzdzblExtDTO
     {
         public int? Id0000 { get; set; }

@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.extdto
 {
-    /// <summary>有效挂号 (VW_YS_YXGH00_MZDZBL); every property set is a filter</summary>
+    /// <summary>有效挂号 (VW_YS_YXGH00_MZDZBL); 赋值的属性都是查询条件</summary>
     public class Vw_ys_yxgh00_mzdzblExtDTO
     {
         public long? Ghid00 { get; set; }

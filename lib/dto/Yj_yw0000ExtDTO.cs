@@ -1,6 +1,6 @@
 namespace com.obvivio.his.model.extdto
 {
-    /// <summary>检查申请 as listed (VW_YJ_YW0000) and its query filters</summary>
+    /// <summary>检查申请列表 (VW_YJ_YW0000) 及其查询条件</summary>
     public class Yj_yw0000ExtDTO
     {
         public long? Yjdjh0 { get; set; }

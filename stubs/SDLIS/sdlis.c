@@ -1,8 +1,8 @@
 /* Stand-in for the LIS print library SDLIS.dll (a device driver of the LIS vendor): the module's
  * DllImport PrintResultWJJK loads it as libSDLIS.so under Mono. It prints nothing; it appends
  * each print request as one tab-separated line to $SDLIS_LOG (default /tmp/sdlis-print.log) and
- * returns success, or failure when the request names no sample (date or sample number empty) or
- * the log cannot be written. Built with gcc by stubs/SDLIS/SDLIS.targets (imported by the example). */
+ * returns success, or failure when the log cannot be written. Built with gcc by
+ * stubs/SDLIS/SDLIS.targets (imported by the example). */
 #include <stdio.h>
 #include <stdlib.h>
 
@@ -11,8 +11,6 @@ static const char *s(const char *v) { return v ? v : ""; }
 int PrintResultWJJK(const char *PYRQ00, const char *SYBH00, const char *EYBH00, const char *CZY000,
                     const char *DYLB00, const char *DYZT00, const char *SFZZQD)
 {
-    if (!PYRQ00 || !*PYRQ00 || !SYBH00 || !*SYBH00)
-        return 0;
     const char *path = getenv("SDLIS_LOG");
     FILE *f = fopen(path && *path ? path : "/tmp/sdlis-print.log", "a");
     if (!f)
