@@ -35,7 +35,9 @@ namespace InspectSearch.Tests
             {
                 for (int i = 0; i < values.Length; i++)
                 {
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? (object)DBNull.Value);
+                    // dates go as text, as the module sends its own
+                    object value = values[i] is DateTime ? ((DateTime)values[i]).ToString("yyyy-MM-dd HH:mm:ss") : values[i];
+                    cmd.Parameters.AddWithValue("@p" + i, value ?? DBNull.Value);
                 }
                 conn.Open();
                 cmd.ExecuteNonQuery();

@@ -1,7 +1,6 @@
 // The SQL Server stand-in: one parameter of an RPC request (MS-TDS 2.2.6.6 ParameterData),
 // decoded from its TYPE_INFO and value into a .NET value, and turned into an Npgsql parameter.
-// Only the types that come: nvarchar (the module's string parameters, the statement text) and
-// datetime (the DateTime values of the tests' inserts).
+// Only the type that comes: nvarchar (the module's string parameters, the statement text).
 using System;
 using System.Text;
 using Npgsql;
@@ -20,9 +19,8 @@ namespace SqlServerStandIn
             p.ParameterName = Name.TrimStart('@');
             p.Value = Value ?? DBNull.Value;
             // Text goes as an untyped literal so PostgreSQL fits it to the column it meets
-            // (as SQL Server converts implicitly); dates go as timestamp without time zone.
-            if (Value == null || Value is string) p.NpgsqlDbType = NpgsqlDbType.Unknown;
-            else if (Value is DateTime) p.NpgsqlDbType = NpgsqlDbType.Timestamp;
+            // (as SQL Server converts implicitly).
+            p.NpgsqlDbType = NpgsqlDbType.Unknown;
             return p;
         }
 
@@ -40,16 +38,8 @@ namespace SqlServerStandIn
 
         private static object ReadValue(byte type, byte[] m, ref int at)
         {
-            int len;
             switch (type)
             {
-                case 0x6F: // DATETIMN
-                    at++;
-                    len = m[at++];
-                    at += len;
-                    if (len == 0) return null;
-                    return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, at - 8))
-                        .AddTicks((long)Math.Round(BitConverter.ToUInt32(m, at - 4) * (TimeSpan.TicksPerSecond / 300.0)));
                 case 0xE7: // NVARCHAR
                     at += 2 + 5; // max length, collation
                     byte[] data = ReadShortData(m, ref at);
