@@ -12,14 +12,11 @@ namespace SqlServerStandIn
 {
     internal static class Program
     {
-        /// <summary>A setting from App.config, else the default.</summary>
-        public static string Setting(string key, string defaultValue)
+        /// <summary>A setting from App.config.</summary>
+        public static string Setting(string key)
         {
-            string value = ConfigurationManager.AppSettings[key];
-            return string.IsNullOrEmpty(value) ? defaultValue : value;
+            return ConfigurationManager.AppSettings[key];
         }
-
-        public static bool LogSql { get; private set; }
 
         public static void Log(string text)
         {
@@ -28,9 +25,8 @@ namespace SqlServerStandIn
 
         private static int Main()
         {
-            LogSql = Setting("LogSql", "true").Equals("true", StringComparison.OrdinalIgnoreCase);
-            IPAddress address = IPAddress.Parse(Setting("ListenAddress", "127.0.0.1"));
-            int port = int.Parse(Setting("Port", "14330"));
+            IPAddress address = IPAddress.Loopback;
+            int port = int.Parse(Setting("Port"));
 
             TcpListener listener = new TcpListener(address, port);
             try
@@ -43,7 +39,7 @@ namespace SqlServerStandIn
                 return 1;
             }
             Log("SqlServer stand-in listening on " + address + ":" + port + ", PostgreSQL at "
-                + Setting("PgHost", "127.0.0.1") + ":" + Setting("PgPort", "5433"));
+                + Setting("PgHost") + ":" + Setting("PgPort"));
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();

@@ -133,10 +133,10 @@ namespace SqlServerStandIn
             string user = LoginString(m, 40), app = LoginString(m, 48);
             database = LoginString(m, 68);
             NpgsqlConnectionStringBuilder csb = new NpgsqlConnectionStringBuilder();
-            csb.Host = Program.Setting("PgHost", "127.0.0.1");
-            csb.Port = int.Parse(Program.Setting("PgPort", "5433"));
-            csb.Username = Program.Setting("PgUser", "his");
-            csb.Password = Program.Setting("PgPassword", "his");
+            csb.Host = Program.Setting("PgHost");
+            csb.Port = int.Parse(Program.Setting("PgPort"));
+            csb.Username = Program.Setting("PgUser");
+            csb.Password = Program.Setting("PgPassword");
             csb.Database = database.ToLowerInvariant();
             csb.ApplicationName = "SqlServer stand-in";
             csb.Pooling = false;    // SqlClient pools the TDS connections; each holds its own
@@ -250,16 +250,13 @@ namespace SqlServerStandIn
             byte doneToken = rpc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone;
             ushort lastFlag = last ? (ushort)0 : TdsWriter.DoneMore;
             string sql = TSqlRewriter.Rewrite(tsql);
-            if (Program.LogSql)
+            StringBuilder log = new StringBuilder("sql " + spid + " [" + database + "] " + sql.Trim());
+            foreach (RpcParam p in parameters)
             {
-                StringBuilder log = new StringBuilder("sql " + spid + " [" + database + "] " + sql.Trim());
-                foreach (RpcParam p in parameters)
-                {
-                    string value = p.Value == null ? "NULL" : TdsWriter.TextOf(p.Value);
-                    log.Append(" | " + p.Name + "=" + (value.Length > 100 ? value.Substring(0, 100) + "..." : value));
-                }
-                Program.Log(log.ToString());
+                string value = p.Value == null ? "NULL" : TdsWriter.TextOf(p.Value);
+                log.Append(" | " + p.Name + "=" + (value.Length > 100 ? value.Substring(0, 100) + "..." : value));
             }
+            Program.Log(log.ToString());
             Dictionary<string, string> spelling = TSqlRewriter.IdentifierSpellings(tsql);
             bool pendingDone = false, failed = false;
             long pendingRows = 0, affected = -1;
