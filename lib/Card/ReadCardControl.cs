@@ -36,15 +36,13 @@ namespace Com.Obvivio.OutpatientEMR.ReadCardControl
         {
             this.refresh = refresh;
             this.afterReadCard = afterReadCard;
+            // 手工输入与回车读卡取同一个参数
+            refresh(out YS_YXZJSRKH);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // 不允许手工输入时只能读卡; 参数与回车时一样取当前的
-            if (refresh != null)
-            {
-                refresh(out YS_YXZJSRKH);
-            }
+            // 不允许手工输入时只能读卡
             if (YS_YXZJSRKH != "Y" && e.KeyChar != (char)Keys.Return)
             {
                 e.Handled = true;

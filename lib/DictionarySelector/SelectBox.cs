@@ -134,10 +134,11 @@ namespace Medical.Control.DictionarySelector
             {
                 top = int.MaxValue;
             }
+            List<string> columns = MatchColumns();
             List<DataRow> found = new List<DataRow>();
             foreach (DataRow row in table.Rows)
             {
-                if (Matches(row, text))
+                if (Matches(row, columns, text))
                 {
                     found.Add(row);
                     if (found.Count >= top)
@@ -191,9 +192,9 @@ namespace Medical.Control.DictionarySelector
         }
 
         /// <summary>
-        /// 行的任一查询列以输入开头 (左匹配, 不分大小写); 未设查询列时用 NameField
+        /// 查询列; 未设查询列时用 NameField
         /// </summary>
-        private bool Matches(DataRow row, string text)
+        private List<string> MatchColumns()
         {
             List<string> columns = new List<string>();
             foreach (SelectFieldEntity field in setting.SelectFieldList)
@@ -204,6 +205,14 @@ namespace Medical.Control.DictionarySelector
             {
                 columns.Add(setting.NameField);
             }
+            return columns;
+        }
+
+        /// <summary>
+        /// 行的任一查询列以输入开头 (左匹配, 不分大小写)
+        /// </summary>
+        private bool Matches(DataRow row, List<string> columns, string text)
+        {
             foreach (string column in columns)
             {
                 if (string.IsNullOrEmpty(column) || !row.Table.Columns.Contains(column))
