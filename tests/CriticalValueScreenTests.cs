@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.OutpatientEMR.InspectSearch;
@@ -98,7 +100,15 @@ namespace InspectSearch.Tests
             Assert.Contains("门诊危急值查询", csv);
             Assert.Contains("\"李四\"", csv);
 
-            Assert.Contains(">李四<", Ui.Printed(() => Ui.Click(query, "btnPrint")));
+            // wider than a portrait page: turned to landscape, every header and value whole inside it, the tick boxes left out
+            string page = Ui.Printed(() => Ui.Click(query, "btnPrint"));
+            Match size = Regex.Match(page, "<page width=\"([0-9.]+)\" height=\"([0-9.]+)\"");
+            Assert.True(double.Parse(size.Groups[1].Value, CultureInfo.InvariantCulture) > double.Parse(size.Groups[2].Value, CultureInfo.InvariantCulture));
+            string[] words = Ui.Words(page);
+            Assert.Contains("危急值结果", words);
+            Assert.Contains("李四", words);
+            Assert.Contains("WBC32", string.Concat(words));
+            Assert.DoesNotContain("选择", words);
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -254,10 +252,7 @@ namespace InspectSearch.Tests
             string page = Ui.Printed(() => Ui.Click(s, "buttonX4"));
             Assert.Empty(ui.Messages);
             // every word inside the paper, the last column and both header lines whole
-            double paper = double.Parse(Regex.Match(page, "<page width=\"([0-9.]+)\"").Groups[1].Value, CultureInfo.InvariantCulture);
-            MatchCollection words = Regex.Matches(page, "xMax=\"([0-9.]+)\"[^>]*>([^<]*)</word>");
-            Assert.All(words.Cast<Match>(), w => Assert.True(double.Parse(w.Groups[1].Value, CultureInfo.InvariantCulture) <= paper, w.Groups[2].Value));
-            string text = string.Concat(words.Cast<Match>().Select(w => w.Groups[2].Value));
+            string text = string.Concat(Ui.Words(page));
             Assert.Contains("参考值", text);
             Assert.Contains("申请日期:" + Text(s, "lblSQRQ").Split(' ')[0], text);
             Assert.Contains("检验日期:" + Text(s, "lblJYRQ").Split(' ')[0], text);

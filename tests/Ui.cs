@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Xunit;
 
 namespace InspectSearch.Tests
 {
@@ -108,6 +111,15 @@ namespace InspectSearch.Tests
                 }
             }
             throw new TimeoutException("nothing printed to " + pdfs);
+        }
+
+        /// <summary>The words of a page that Printed gives, in its order, each checked to lie inside the page's width.</summary>
+        public static string[] Words(string page)
+        {
+            double width = double.Parse(Regex.Match(page, "<page width=\"([0-9.]+)\"").Groups[1].Value, CultureInfo.InvariantCulture);
+            MatchCollection words = Regex.Matches(page, "xMax=\"([0-9.]+)\"[^>]*>([^<]*)</word>");
+            Assert.All(words.Cast<Match>(), w => Assert.True(double.Parse(w.Groups[1].Value, CultureInfo.InvariantCulture) <= width, w.Groups[2].Value));
+            return words.Cast<Match>().Select(w => w.Groups[2].Value).ToArray();
         }
 
         /// <summary>The values of one column of a grid, row by row.</summary>

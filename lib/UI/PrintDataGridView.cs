@@ -15,6 +15,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         private string header;
         private List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
         private int row = 0;
+        private int total = 0;
 
         public static void Print(DataGridView grid, string title, string header)
         {
@@ -24,13 +25,17 @@ namespace Com.Obvivio.PubSystem.Common.Util
             print.header = header;
             foreach (DataGridViewColumn c in grid.Columns)
             {
-                if (c.Visible)
+                // 勾选列是选择用的, 不打印
+                if (c.Visible && !(c is DataGridViewCheckBoxColumn))
                 {
                     print.columns.Add(c);
+                    print.total += c.Width;
                 }
             }
             print.columns.Sort(new System.Comparison<DataGridViewColumn>(CompareDisplayIndex));
             PrintDocument doc = new PrintDocument();
+            // 列宽 (每英寸 96 像素) 合计比纵向纸宽 (百分之一英寸) 宽时横向打印
+            doc.DefaultPageSettings.Landscape = print.total * 100 / 96 > doc.DefaultPageSettings.PaperSize.Width;
             doc.DocumentName = title;
             doc.PrintPage += new PrintPageEventHandler(print.doc_PrintPage);
             doc.Print();
@@ -47,8 +52,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
             e.Graphics.PageUnit = GraphicsUnit.Point;
             RectangleF margin = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             Font font = new Font("SimSun", 9);
-            float x = margin.Left, y = margin.Top, lineHeight = font.GetHeight(e.Graphics) + 4;
-            float width = margin.Width / (float)System.Math.Max(columns.Count, 1);
+            float x = margin.Left, y = margin.Top;
             if (row == 0)
             {
                 using (Font titleFont = new Font("SimSun", 14, FontStyle.Bold))
@@ -64,32 +68,53 @@ namespace Com.Obvivio.PubSystem.Common.Util
                     y += size.Height + 4;
                 }
             }
-            for (int i = 0; i < columns.Count; i++)
+            y += Row(e.Graphics, Texts(-1), font, x, y, margin.Width, true);
+            // 放不下的行移到下一页; 一页放不下的行也要打印, 免得无穷翻页
+            for (int first = row; row < grid.Rows.Count; row++)
             {
-                Cell(e.Graphics, columns[i].HeaderText, font, x + i * width, y, width);
-            }
-            y += lineHeight;
-            for (; row < grid.Rows.Count && y + lineHeight < margin.Bottom; row++, y += lineHeight)
-            {
-                for (int i = 0; i < columns.Count; i++)
+                string[] texts = Texts(row);
+                float height = Row(e.Graphics, texts, font, x, y, margin.Width, false);
+                if (y + height > margin.Bottom && row > first)
                 {
-                    object value = grid.Rows[row].Cells[columns[i].Index].FormattedValue;
-                    Cell(e.Graphics, value + "", font, x + i * width, y, width);
+                    break;
                 }
+                y += Row(e.Graphics, texts, font, x, y, margin.Width, true);
             }
             e.HasMorePages = row < grid.Rows.Count;
         }
 
         /// <summary>
-        /// 单元格文字, 超出列宽的部分截掉
+        /// 表头 (row 为 -1) 或一行的文字
         /// </summary>
-        private static void Cell(Graphics g, string text, Font font, float x, float y, float width)
+        private string[] Texts(int row)
         {
-            while (text.Length > 0 && g.MeasureString(text, font).Width > width)
+            string[] texts = new string[columns.Count];
+            for (int i = 0; i < columns.Count; i++)
             {
-                text = text.Substring(0, text.Length - 1);
+                texts[i] = row < 0 ? columns[i].HeaderText : grid.Rows[row].Cells[columns[i].Index].FormattedValue + "";
             }
-            g.DrawString(text, font, Brushes.Black, x, y);
+            return texts;
+        }
+
+        /// <summary>
+        /// 画一行 (draw 为 false 时只量高度): 每列按它在表格中的宽度分得页宽, 文字在单元格内折行, 行高取最高的单元格
+        /// </summary>
+        private float Row(Graphics g, string[] texts, Font font, float x, float y, float width, bool draw)
+        {
+            float height = 0;
+            for (int i = 0; i < columns.Count; i++)
+            {
+                float cell = width * columns[i].Width / total;
+                // 列间留 4 磅
+                SizeF size = g.MeasureString(texts[i], font, (int)cell - 4);
+                if (draw)
+                {
+                    g.DrawString(texts[i], font, Brushes.Black, new RectangleF(x, y, cell - 4, size.Height));
+                }
+                x += cell;
+                height = System.Math.Max(height, size.Height);
+            }
+            return height + 4;
         }
     }
 }
