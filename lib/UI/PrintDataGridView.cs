@@ -68,17 +68,16 @@ namespace Com.Obvivio.PubSystem.Common.Util
                     y += size.Height + 4;
                 }
             }
-            y += Row(e.Graphics, Texts(-1), font, x, y, margin.Width, true);
+            y += Row(e.Graphics, Texts(-1), font, x, y, margin.Width, float.MaxValue);
             // 放不下的行移到下一页; 一页放不下的行也要打印, 免得无穷翻页
             for (int first = row; row < grid.Rows.Count; row++)
             {
-                string[] texts = Texts(row);
-                float height = Row(e.Graphics, texts, font, x, y, margin.Width, false);
-                if (y + height > margin.Bottom && row > first)
+                float height = Row(e.Graphics, Texts(row), font, x, y, margin.Width, row > first ? margin.Bottom : float.MaxValue);
+                if (height < 0)
                 {
                     break;
                 }
-                y += Row(e.Graphics, texts, font, x, y, margin.Width, true);
+                y += height;
             }
             e.HasMorePages = row < grid.Rows.Count;
         }
@@ -97,22 +96,28 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 画一行 (draw 为 false 时只量高度): 每列按它在表格中的宽度分得页宽, 文字在单元格内折行, 行高取最高的单元格
+        /// 画一行并返回行高: 每列按它在表格中的宽度分得页宽, 文字在单元格内折行, 行高取最高的单元格; 行底超过 bottom 时不画, 返回 -1
         /// </summary>
-        private float Row(Graphics g, string[] texts, Font font, float x, float y, float width, bool draw)
+        private float Row(Graphics g, string[] texts, Font font, float x, float y, float width, float bottom)
         {
+            float[] cells = new float[columns.Count];
+            SizeF[] sizes = new SizeF[columns.Count];
             float height = 0;
             for (int i = 0; i < columns.Count; i++)
             {
-                float cell = width * columns[i].Width / total;
+                cells[i] = width * columns[i].Width / total;
                 // 列间留 4 磅
-                SizeF size = g.MeasureString(texts[i], font, (int)cell - 4);
-                if (draw)
-                {
-                    g.DrawString(texts[i], font, Brushes.Black, new RectangleF(x, y, cell - 4, size.Height));
-                }
-                x += cell;
-                height = System.Math.Max(height, size.Height);
+                sizes[i] = g.MeasureString(texts[i], font, (int)cells[i] - 4);
+                height = System.Math.Max(height, sizes[i].Height);
+            }
+            if (y + height + 4 > bottom)
+            {
+                return -1;
+            }
+            for (int i = 0; i < columns.Count; i++)
+            {
+                g.DrawString(texts[i], font, Brushes.Black, new RectangleF(x, y, cells[i] - 4, sizes[i].Height));
+                x += cells[i];
             }
             return height + 4;
         }
