@@ -216,7 +216,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch {
                     if (dr.Cells["CH0000"].Value != null && !string.IsNullOrEmpty(Convert.ToString(dr.Cells["CH0000"].Value))) {
                         dto.Ch0000 = Convert.ToString(dr.Cells["CH0000"].Value);
                     }
-                    if (dr.Cells["KDKSBH"].Value != null && Convert.ToInt32(dr.Cells["KDKSBH"].Value) != 0) {
+                    if (dr.Cells["KDKSBH"].Value != null && !string.IsNullOrEmpty(Convert.ToString(dr.Cells["KDKSBH"].Value)) && Convert.ToInt32(dr.Cells["KDKSBH"].Value) != 0) {
                         dto.Kdksbh = Convert.ToInt32(dr.Cells["KDKSBH"].Value);
                     }
                     if (dr.Cells["BRXM00"].Value != null && !string.IsNullOrEmpty(Convert.ToString(dr.Cells["BRXM00"].Value))) {
