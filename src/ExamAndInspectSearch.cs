@@ -57,6 +57,11 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 brid00 = Convert.ToString(paient.Brid00);
                 cardNo = txtCardNo.Text;
             }
+            else
+            {
+                brid00 = null;
+                cardNo = null;
+            }
         }
         private void ReadLisExePath()
         {
