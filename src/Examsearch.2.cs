@@ -344,9 +344,8 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
             dgvlist_SelectionChanged(null, null);
             dgvlist.SelectionChanged += dgvlist_SelectionChanged;
             dgvDetail.DataSource = aryBrxx;
-            // A new WebBrowser stands in for the old one so later navigation does not reuse its
-            // page.
-            webBrowser1 = new WebBrowser();
+            // The page shown is cleared so later navigation does not reuse it.
+            webBrowser1.Navigate("about:blank");
 
         }
     }
