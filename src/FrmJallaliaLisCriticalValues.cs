@@ -76,6 +76,8 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
             try
             {
                 if (this.dgvPatient.CurrentRow == null) return;
+                this.pnlPtwjz.Visible = false;
+                this.pnlXjwjz.Visible = false;
                 // Ordinary critical values take priority. Bacterial findings are queried only when
                 // the ordinary query returns no rows or fails.
                 if (!this.BindNormalCritical())
