@@ -376,14 +376,14 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                                     jysb.Append("<Msg id=").Append("\"").Append("").Append("\"").Append(" lastUpdate=").Append("\"").Append(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Append("\"").Append(" action=").Append("\"").Append("insert").Append("\"").Append(">");
                                     jysb.Append("<PAT_INDEX_NO>").Append(brid00).Append("</PAT_INDEX_NO>");
                                     jysb.Append("<ELECTR_REQUISITION_NO>").Append(yjdjh0).Append("</ELECTR_REQUISITION_NO>");
-                                    jysb.Append("<NAME>").Append(xm0000).Append("</NAME>");
+                                    jysb.Append("<NAME>").Append(System.Security.SecurityElement.Escape(xm0000)).Append("</NAME>");
                                     jysb.Append("<CONFIRMER_CODE>").Append(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()).Append("</CONFIRMER_CODE>");
                                     jysb.Append("<CONFIRMER_NAME>").Append(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()).Append("</CONFIRMER_NAME>");
                                     jysb.Append("<CONFIRMER_DATE_TIME>").Append(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Append("</CONFIRMER_DATE_TIME>");
                                     // The note is read from the textbox again rather than from
                                     // dto.Qrbz00, so an empty note gives an empty element instead
                                     // of being left out.
-                                    jysb.Append("<CONFIRMER_NOTE>").Append(txtBz0000.Text.Trim()).Append("</CONFIRMER_NOTE>");
+                                    jysb.Append("<CONFIRMER_NOTE>").Append(System.Security.SecurityElement.Escape(txtBz0000.Text.Trim())).Append("</CONFIRMER_NOTE>");
                                     jysb.Append("</Msg>");
                                     jysb.Append("</MsgInfo>");
                                     jysb.Append("</ESBEntry>");
