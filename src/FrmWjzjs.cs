@@ -109,8 +109,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     com.obvivio.his.model.extdto.Vw_ys_wjztx0_mzdzblExtDTO tempEntity = new com.obvivio.his.model.extdto.Vw_ys_wjztx0_mzdzblExtDTO();
                     tempEntity.Id0000 = Convert.ToInt32(r.Cells["ID0000"].Value);
                     tempEntity.Zyghid = Convert.ToInt32(r.Cells["ZYGHID"].Value);
-                    // Empty cells leave the matching DTO property at its default. KDKSBH is an
-                    // exception: it is converted first, so a non-numeric value throws.
+                    // Empty cells leave the matching DTO property at its default.
                     if (r.Cells["ZYHGHH"].Value != null && string.IsNullOrEmpty(Convert.ToString(r.Cells["ZYHGHH"].Value)) == false)
                     {
                         tempEntity.Zyhghh = Convert.ToString(r.Cells["ZYHGHH"].Value);
@@ -123,7 +122,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     {
                         tempEntity.Ch0000 = Convert.ToString(r.Cells["CH0000"].Value);
                     }
-                    if (r.Cells["KDKSBH"].Value != null && Convert.ToInt32(r.Cells["KDKSBH"].Value) != 0)
+                    if (r.Cells["KDKSBH"].Value != null && r.Cells["KDKSBH"].Value != DBNull.Value && Convert.ToInt32(r.Cells["KDKSBH"].Value) != 0)
                     {
                         tempEntity.Kdksbh = Convert.ToInt32(r.Cells["KDKSBH"].Value);
                     }
