@@ -256,7 +256,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch {
                     LogHelper.Info("btnSelect_Click1");
                     SqlDateAccess.GetConnection();
                     LogHelper.Info("btnSelect_Click2");
-                    this.DataBindDgvMZJY(System.Convert.ToString(SystemUtil.patient.Brid00));
+                    this.DataBindDgvMZJY(SystemUtil.patient != null ? System.Convert.ToString(SystemUtil.patient.Brid00) : "");
                     LogHelper.Info("btnSelect_Click3");
                 }
                 else
