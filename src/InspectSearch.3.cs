@@ -99,6 +99,9 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     this.lblJYRQ.Text = Convert.ToString(ds.Tables[0].Rows[0]["F_RecordTime"]);
                     this.lblSHR.Text = Convert.ToString(ds.Tables[0].Rows[0]["F_CheckerName"]);
                     this.lblys.Text = Convert.ToString(ds.Tables[0].Rows[0]["F_CheckerName"]);
+                    this.lblBBZL.Text = "";
+                    this.lblLH.Text = "";
+                    this.lblJYR.Text = "";
                     LogHelper.Info("dgvlist_SelectionChanged7");
                     if (XT_MZJYJK == "JY")
                     {
@@ -347,23 +350,30 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     this.txtCardNo.Text = IckreadUtil.getIckhwithinput(this.txtCardNo.Text.Trim());
                     // This moves the caret to the end after the text is replaced.
                     this.txtCardNo.Select(this.txtCardNo.Text.Length, 0);
-                    Ic_yhxx00DTO reail = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
-                    // A missing record, or one without a patient id, stops here before brid00 is
-                    // overwritten.
-                    if (reail == null || !reail.Brid00.HasValue)
+                    try
                     {
-                        MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
-                    }
-                    this.txtCardNo.Text = reail.Ickh00;
-                    brid00 = Convert.ToString(reail.Brid00);
-                    CardreadHandler handler = new CardreadHandler();
-                    var reBrxx = handler.GetBrxxByid(Convert.ToInt64(brid00), this.txtCardNo.Text.Trim());
+                        Ic_yhxx00DTO reail = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
+                        // A missing record, or one without a patient id, stops here before brid00 is
+                        // overwritten.
+                        if (reail == null || !reail.Brid00.HasValue)
+                        {
+                            MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        this.txtCardNo.Text = reail.Ickh00;
+                        brid00 = Convert.ToString(reail.Brid00);
+                        CardreadHandler handler = new CardreadHandler();
+                        var reBrxx = handler.GetBrxxByid(Convert.ToInt64(brid00), this.txtCardNo.Text.Trim());
 
-                    Vw_ys_brxxb0ExtDTO entity = (Vw_ys_brxxb0ExtDTO)reBrxx[0];
-                    this.txtName.Text = entity.Brxm00;
-                    this.txtZYGH.Text = entity.Ghh000;
-                    this.paient = entity;
+                        Vw_ys_brxxb0ExtDTO entity = (Vw_ys_brxxb0ExtDTO)reBrxx[0];
+                        this.txtName.Text = entity.Brxm00;
+                        this.txtZYGH.Text = entity.Ghh000;
+                        this.paient = entity;
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "检验信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
