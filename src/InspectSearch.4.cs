@@ -41,7 +41,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     sql = sql + " and J.BGXMID=" + QuoteValue(dgvResult.CurrentRow.Cells[colBgxmid.Name].Value);
                     // SQRQ00 is compared as text, so the dates are formatted as yyyyMMdd, where
                     // string order matches date order. Both bounds are inclusive.
-                    sql = sql + " and t.SQRQ00>='" + dataStart.Value.ToString("yyyyMMdd") + "' and t.SQRQ00<='" + dataEnd.Value.ToString("yyyyMMdd") + "'  ";
+                    sql = sql + " and t.SQRQ00>='" + dataStart.Value.ToString("yyyyMMdd") + "' and t.SQRQ00<='" + dataEnd.Value.ToString("yyyyMMdd") + "'  order by t.SQRQ00 ";
                     dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                     if (dt != null && dt.Rows.Count > 0)
                     {
