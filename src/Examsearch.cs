@@ -577,31 +577,38 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     this.txtCardNo.Text = IckreadUtil.getIckhwithinput(this.txtCardNo.Text.Trim());
                     // Moves the caret to the end of the replaced text.
                     this.txtCardNo.Select(this.txtCardNo.Text.Length, 0);
-                    Ic_yhxx00DTO yhxx00 = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
-                    if (yhxx00 == null || yhxx00.Brid00 == null)
+                    try
                     {
-                        System.Windows.Forms.MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    }
-                    else
-                    {
-                        // A status other than "1" only shows the warning for that status code. The
-                        // patient is not loaded and brid00 keeps its previous value.
-                        if (yhxx00.Zt0000 != null && yhxx00.Zt0000 != "1")
+                        Ic_yhxx00DTO yhxx00 = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
+                        if (yhxx00 == null || yhxx00.Brid00 == null)
                         {
-                            IckreadUtil.ick_showWarning(System.Convert.ToInt32(yhxx00.Zt0000));
+                            System.Windows.Forms.MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         }
                         else
                         {
-                            this.txtCardNo.Text = yhxx00.Ickh00;
-                            brid00 = System.Convert.ToString(yhxx00.Brid00);
+                            // A status other than "1" only shows the warning for that status code. The
+                            // patient is not loaded and brid00 keeps its previous value.
+                            if (yhxx00.Zt0000 != null && yhxx00.Zt0000 != "1")
+                            {
+                                IckreadUtil.ick_showWarning(System.Convert.ToInt32(yhxx00.Zt0000));
+                            }
+                            else
+                            {
+                                this.txtCardNo.Text = yhxx00.Ickh00;
+                                brid00 = System.Convert.ToString(yhxx00.Brid00);
 
-                            CardreadHandler handler = new Com.Obvivio.PubSystem.Common.Handler.CardreadHandler();
-                            ArrayList list = handler.GetBrxxByid(Convert.ToInt64(brid00), yhxx00.Ickh00);
-                            Vw_ys_brxxb0ExtDTO dto = (Vw_ys_brxxb0ExtDTO)list[0];
+                                CardreadHandler handler = new Com.Obvivio.PubSystem.Common.Handler.CardreadHandler();
+                                ArrayList list = handler.GetBrxxByid(Convert.ToInt64(brid00), yhxx00.Ickh00);
+                                Vw_ys_brxxb0ExtDTO dto = (Vw_ys_brxxb0ExtDTO)list[0];
 
-                            txtName.Text = dto.Brxm00;
-                            this.txtGhh.Text = dto.Ghh000;
+                                txtName.Text = dto.Brxm00;
+                                this.txtGhh.Text = dto.Ghh000;
+                            }
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "检查报告查询", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
 
                 }

@@ -292,30 +292,37 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 // looked up.
                 this.txtCardNo.Text = IckreadUtil.getIckhwithinput(this.txtCardNo.Text.Trim());
                 this.txtCardNo.Select(this.txtCardNo.Text.Length, 0);
-                Ic_yhxx00DTO icyhxx00DTO = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
-                // A missing card record, or one with no patient ID, stops here with a message and
-                // changes nothing.
-                if (icyhxx00DTO == null || icyhxx00DTO.Brid00 == null)
+                try
                 {
-                    MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
+                    Ic_yhxx00DTO icyhxx00DTO = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
+                    // A missing card record, or one with no patient ID, stops here with a message and
+                    // changes nothing.
+                    if (icyhxx00DTO == null || icyhxx00DTO.Brid00 == null)
+                    {
+                        MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                    // A status other than "1" is passed to the warning routine and the lookup stops. A
+                    // null status is let through.
+                    if (icyhxx00DTO.Zt0000 != null && icyhxx00DTO.Zt0000 != "1")
+                    {
+                        IckreadUtil.ick_showWarning(Convert.ToInt32(icyhxx00DTO.Zt0000));
+                        return;
+                    }
+                    // The box is overwritten with the card number stored on the record rather than the
+                    // typed form.
+                    this.txtCardNo.Text = icyhxx00DTO.Ickh00;
+                    this.brid00 = Convert.ToString(icyhxx00DTO.Brid00);
+                    Com.Obvivio.PubSystem.Common.Handler.CardreadHandler cardreadHanler = new Com.Obvivio.PubSystem.Common.Handler.CardreadHandler();
+                    ArrayList arrayList = cardreadHanler.GetBrxxByid(Convert.ToInt64(this.brid00), icyhxx00DTO.Ickh00);
+                    Vw_ys_brxxb0ExtDTO extDTO = (Vw_ys_brxxb0ExtDTO)arrayList[0];
+                    this.txtName.Text = extDTO.Brxm00;
+                    this.txtBrid.Text = Convert.ToString(extDTO.Brid00);
                 }
-                // A status other than "1" is passed to the warning routine and the lookup stops. A
-                // null status is let through.
-                if (icyhxx00DTO.Zt0000 != null && icyhxx00DTO.Zt0000 != "1")
+                catch (Exception ex)
                 {
-                    IckreadUtil.ick_showWarning(Convert.ToInt32(icyhxx00DTO.Zt0000));
-                    return;
+                    MessageBox.Show(ex.Message, "检查报告查询", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                // The box is overwritten with the card number stored on the record rather than the
-                // typed form.
-                this.txtCardNo.Text = icyhxx00DTO.Ickh00;
-                this.brid00 = Convert.ToString(icyhxx00DTO.Brid00);
-                Com.Obvivio.PubSystem.Common.Handler.CardreadHandler cardreadHanler = new Com.Obvivio.PubSystem.Common.Handler.CardreadHandler();
-                ArrayList arrayList = cardreadHanler.GetBrxxByid(Convert.ToInt64(this.brid00), icyhxx00DTO.Ickh00);
-                Vw_ys_brxxb0ExtDTO extDTO = (Vw_ys_brxxb0ExtDTO)arrayList[0];
-                this.txtName.Text = extDTO.Brxm00;
-                this.txtBrid.Text = Convert.ToString(extDTO.Brid00);
 
             }
         }
