@@ -477,7 +477,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     // the JY mode and type.
                     this.XT_MZJYJK = XT_MZJYJK;
                     this.type = type;
-                    DataBindDgvMZJY(Convert.ToString(SystemUtil.patient.Brid00));
+                    DataBindDgvMZJY(SystemUtil.patient != null ? Convert.ToString(SystemUtil.patient.Brid00) : "");
                 }
                 else
                 {
