@@ -222,12 +222,14 @@ namespace InspectSearch.Tests
             {
                 Ui.Get<DateTimeInput>(f, "dttYshbrqsj").Value = DateTime.Now;
                 Register(f);
+                Ui.Get<TextBoxX>(f, "txtBz0000").Text = "复查&会诊";
                 Register(f);
             });
             new FrmWjzdjb(new ArrayList { Alert(90001, "血常规", 90001), Alert(90002, "电解质", 90002) }).ShowDialog();
             string[] calls = EsbLog().Substring(sent).Split('\n').Where(l => l != "").Select(l => l.Split('\t')[1] + " " + l.Split('\t')[2]).ToArray();
             Assert.Equal(new[] { "/esb/rt SynCrisisResponseInfo", "/esb/lis Criticalconfirmation" }, calls);
             Assert.Contains("<ExamNo>EX1</ExamNo>", EsbLog().Substring(sent));
+            Assert.Contains("<CONFIRMER_NOTE>复查&amp;会诊</CONFIRMER_NOTE>", EsbLog().Substring(sent));
         }
 
         [Fact]
@@ -253,6 +255,12 @@ namespace InspectSearch.Tests
             patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S002").Cells[0];
             Assert.Equal(new[] { "大肠埃希菌" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvXijun"), "Column1"));
             Assert.Equal(new[] { "阿莫西林" }, Ui.Column(Ui.Get<DataGridView>(form, "dgvYmbg"), "Column4"));
+            // a patient with neither kind of result after one with results: nothing of the other's stays shown
+            TestData.Exec("delete from vw_jy_xjjg00 where jyywid = 90002");
+            patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S001").Cells[0];
+            patients.CurrentCell = patients.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["YBH000"].Value) == "S002").Cells[0];
+            Assert.False(Ui.Get<Control>(form, "pnlPtwjz").Visible);
+            Assert.False(Ui.Get<Control>(form, "pnlXjwjz").Visible);
             form.Close();
             Assert.Equal(9001L, TestData.Scalar("select bgckr0 from jy_yw0000 where jyywid = 90002"));
         }

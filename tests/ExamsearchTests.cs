@@ -288,6 +288,7 @@ namespace InspectSearch.Tests
             // 清空, then 退出 through the window's CloseForm
             Ui.Click(s, "btnClear");
             Assert.Null(Ui.Get<string>(s, "brid00"));
+            Assert.Same(s, Ui.Get<WebBrowser>(s, "webBrowser1").Parent);
             Assert.Equal("", Ui.Get<Control>(s, "txtName").Text);
             Assert.Empty(Column(s, "dgvlist", "YJDJH0"));
             Ui.Click(s, "btnExit");

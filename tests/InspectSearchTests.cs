@@ -238,7 +238,8 @@ namespace InspectSearch.Tests
             results.CurrentCell = results.Rows[0].Cells["ItemName"];
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
             Chart chart = Ui.Get<Chart>(s, "chart1");
-            Assert.Equal(new[] { 7.5, 12.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).OrderBy(v => v).ToArray());
+            // oldest first
+            Assert.Equal(new[] { 7.5, 12.5 }, chart.Series[0].Points.Select(p => p.YValues[0]).ToArray());
             // a range that leaves out the older request
             Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(s, "dataStart").Value = DateTime.Today.AddDays(-10);
             Ui.Call(s, "dgvResult_CellClick", results, new DataGridViewCellEventArgs(1, 0));
@@ -313,6 +314,11 @@ namespace InspectSearch.Tests
             card.Text = "C99999";
             Ui.Call(s, "txtKh_KeyDown", card, new KeyEventArgs(Keys.Return));
             Assert.Contains("此卡记录不存在,检查是否把卡插反或非本院卡！", ui.Messages);
+            Assert.Equal("张一", Text(s, "txtName"));
+            // a card whose patient is not found: told, the screen carries on
+            TestData.Exec("insert into ic_yhxx00(ickh00, brid00) values ('C91009', 91009)");
+            card.Text = "C91009";
+            Ui.Call(s, "txtKh_KeyDown", card, new KeyEventArgs(Keys.Return));
             Assert.Equal("张一", Text(s, "txtName"));
             form.Dispose();
 

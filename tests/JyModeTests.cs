@@ -139,6 +139,7 @@ namespace InspectSearch.Tests
         public void SearchButtonInJyMode_ListsTheLisReportsWithTheSuggestionColumn()
         {
             TestData.Exec("insert into xt_xtcs00(name00, value0) values ('XT_MZJYJK', 'JY')");
+            SystemUtil.patient = null;
             Screen s = Open();
             Assert.True(Ui.Get<DataGridViewColumn>(s, "F_Suggestion").Visible);
             Assert.False(Ui.Get<Control>(s, "txtSQKS").Visible);
