@@ -655,15 +655,15 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
             this.lblSQRQ.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
             this.lblSQRQ.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
             this.lblSQRQ.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
+            this.InitializeReportLabels();
+            this.InitializePatientLabels();
+            this.InitializeRequestList();
+            this.InitializeVisitTrees();
+            this.InitializeVisitOptions();
+            this.InitializeSearchFields();
+            this.InitializeSearchDates();
+            this.InitializeTrendPanel();
+            this.InitializeGridColumns();
         }
 
 

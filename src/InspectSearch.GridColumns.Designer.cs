@@ -2,7 +2,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {
     public partial class InspectSearch : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        private void InitializeComponentPart10()
+        private void InitializeGridColumns()
         {
             dataStart.MonthCalendar.NavigationBackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
             dataStart.MonthCalendar.NavigationBackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;

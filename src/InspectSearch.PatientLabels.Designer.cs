@@ -4,7 +4,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {
     partial class InspectSearch
     {
-        private void InitializeComponentPart3()
+        private void InitializePatientLabels()
         {
             this.labelX15.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemBorderShadow;
             this.labelX15.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemBorderShadow;

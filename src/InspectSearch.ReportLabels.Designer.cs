@@ -10,7 +10,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
     public partial class InspectSearch : ResidentControl
     {
 
-        private void InitializeComponentPart2()
+        private void InitializeReportLabels()
         {
             this.lblSQRQ.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
             this.lblSQRQ.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;

@@ -18,7 +18,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
         /// Lays out the read-only full-row result grid with its item-info menu, the print-status
         /// filters, action buttons and visit-record side panel.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeRequestList()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.labelX10.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;

@@ -10,7 +10,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
         /// <summary>
         /// Date range reads left to right: begin at x 248, caption at 371, end at 398.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeSearchDates()
         {
             dtpCheckEnd.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
             dtpCheckEnd.ButtonClear.Shortcut = eShortcut.None;

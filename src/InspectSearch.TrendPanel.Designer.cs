@@ -8,7 +8,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeTrendPanel()
         {
             // labelX1
             this.labelX1.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;

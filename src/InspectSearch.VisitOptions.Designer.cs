@@ -11,7 +11,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
         /// Lays out the waiting-list and query panels; ItemSelect's field lists come from this
         /// control's resources.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeVisitOptions()
         {
             Medical.Control.DictionarySelector.SelectSettingEntity selectSettingEntity1 = new Medical.Control.DictionarySelector.SelectSettingEntity();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InspectSearch));

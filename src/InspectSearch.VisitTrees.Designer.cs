@@ -6,7 +6,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
     {
         #region Component Designer generated code
 
-        private void InitializeComponentPart5()
+        private void InitializeVisitTrees()
         {
             // 
             // lbljzs
