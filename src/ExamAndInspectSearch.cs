@@ -83,7 +83,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 }
 
                 // Read on every click, so a changed setting applies without reopening the panel.
-                XT_MZJYJK = (string)SystemUtil.GetSystemParameter("XT_MZJYJK");
+                XT_MZJYJK = SystemUtil.GetSystemParameter("XT_MZJYJK");
                 if (XT_MZJYJK == "X")
                 {//新检验报告
                     SelectTime formtime = new SelectTime();
@@ -185,7 +185,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     return;
                 }
 
-                PacsEXELJ = (string)SystemUtil.GetSystemParameter("YS_PACSEXELJ");//检查报告路径
+                PacsEXELJ = SystemUtil.GetSystemParameter("YS_PACSEXELJ");//检查报告路径
                 if (PacsEXELJ != null && PacsEXELJ != "")
                 {
                     // The configured value is a prefix and the card number is appended as typed,

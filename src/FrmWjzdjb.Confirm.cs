@@ -68,8 +68,6 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 // nothing.
                 if (wjz != null && wjz.Id0000 != null && wjz.Id0000 > 0)
                 {
-                    var wjz1 = new Vw_ys_wjztx0_mzdzblExtDTO();
-                    wjz1.Id0000 = wjz.Id0000;
                     //再次验证该危急值记录是否还存在
                     System.Data.DataTable table = handler.queryOECriticalValuesList(wjz);
                     if (table != null && table.Rows.Count > 0)

@@ -28,19 +28,19 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch {
                 string DYLB00 = ""; //打印类别
                 string DYZT00 = ""; //打印状态
                 string SFZZQD = ""; //是否增量打印
-                bool bool_00 = false;
+                bool printed = false;
                 if (SystemUtil.GetSystemParameter("YS_JYDYFS", "0") == "1")
                 {
                     if (this.dgvlist.SelectedRows.Count > 0)
                     {
                         PYRQ00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["PYRQ"].Value);
-                        SYBH00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["YBH"].Value).ToString();
+                        SYBH00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["YBH"].Value);
                         EYBH00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["YBH"].Value);
                         DYZT00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["JGZT00"].Value);
                         DYLB00 = System.Convert.ToString(dgvlist.SelectedRows[0].Cells["MZZYBZ"].Value);
-                        bool_00 = InspectSearch.PrintResultWJJK(PYRQ00, SYBH00, EYBH00,
+                        printed = InspectSearch.PrintResultWJJK(PYRQ00, SYBH00, EYBH00,
                                SystemUtil.userId.ToString(), DYLB00, DYZT00, "false");
-                        if (bool_00)
+                        if (printed)
                         {
                             MessageBox.Show("打印成功！");
                         }
@@ -308,13 +308,13 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch {
                 {
                     vw_jy_yw0000DTO.CheckAll = 0;
 
-                    string Date_1 = dtpCheckBegin.Value.ToString("yyyyMMdd");
-                    string Date_2 = dtpCheckEnd.Value.ToString("yyyyMMdd");
+                    string dateFrom = dtpCheckBegin.Value.ToString("yyyyMMdd");
+                    string dateTo = dtpCheckEnd.Value.ToString("yyyyMMdd");
 
                     if (Yjdjh0 == null)
                     {
-                        vw_jy_yw0000DTO.Pyrqstart = Date_1;
-                        vw_jy_yw0000DTO.Pyrqend = Date_2;
+                        vw_jy_yw0000DTO.Pyrqstart = dateFrom;
+                        vw_jy_yw0000DTO.Pyrqend = dateTo;
                     }
                     if (this.txtZYGH.Text.Trim() != "")
                     {

@@ -24,7 +24,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
             cmd.CommandText = sql;
             // A null examination number is sent as an empty string, because AddWithValue cannot
             // take a null reference.
-            cmd.Parameters.AddWithValue("@pisid", (object)Yjdjh0 ?? string.Empty);
+            cmd.Parameters.AddWithValue("@pisid", Yjdjh0 ?? string.Empty);
             conn.Open();
             SqlDataReader reader = cmd.ExecuteReader();
             // Only the first matching row is shown. With no row, every field keeps its designer
