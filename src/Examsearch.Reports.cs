@@ -11,7 +11,7 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.emr.ext;
 using DevComponents.DotNetBar.Controls;
-using xy = com.obvivio.his.model.extdto;
+using extdto = com.obvivio.his.model.extdto;
 
 namespace Com.Obvivio.OutpatientEMR.InspectSearch
 {
@@ -40,7 +40,7 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                 // Can be null while the grid is being rebound or cleared, so the detail grid is
                 // left unchanged.
                 if (dgvlist.CurrentRow == null) return;
-                xy.Yj_yw0000ExtDTO yw0000Dto = new xy.Yj_yw0000ExtDTO();
+                extdto.Yj_yw0000ExtDTO yw0000Dto = new extdto.Yj_yw0000ExtDTO();
                 // The examination list is always loaded for the patient in the BRID column of the
                 // current row.
                 yw0000Dto.Brid00 = Convert.ToInt64(this.dgvlist.CurrentRow.Cells["BRID"].Value);

@@ -352,16 +352,16 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     this.txtCardNo.Select(this.txtCardNo.Text.Length, 0);
                     try
                     {
-                        Ic_yhxx00DTO reail = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
+                        Ic_yhxx00DTO yhxx00 = cardreadHandler.getIcyhxx(this.txtCardNo.Text, null, null);
                         // A missing record, or one without a patient id, stops here before brid00 is
                         // overwritten.
-                        if (reail == null || !reail.Brid00.HasValue)
+                        if (yhxx00 == null || !yhxx00.Brid00.HasValue)
                         {
                             MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-                        this.txtCardNo.Text = reail.Ickh00;
-                        brid00 = Convert.ToString(reail.Brid00);
+                        this.txtCardNo.Text = yhxx00.Ickh00;
+                        brid00 = Convert.ToString(yhxx00.Brid00);
                         CardreadHandler handler = new CardreadHandler();
                         var reBrxx = handler.GetBrxxByid(Convert.ToInt64(brid00), this.txtCardNo.Text.Trim());
 
