@@ -115,7 +115,6 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     // list.
                     this.pnlPtwjz.Dock = DockStyle.Fill;
                     this.pnlPtwjz.BringToFront();
-                    this.pnlXjwjz.Visible = false;
                     this.dgvNormal.DataSource = datasource;
                 }
             }
@@ -145,7 +144,6 @@ namespace Com.Obvivio.OutpatientEMR.InspectSearch
                     this.pnlXjwjz.Visible = true;
                     this.pnlXjwjz.Dock = DockStyle.Fill;
                     this.pnlXjwjz.BringToFront();
-                    this.pnlPtwjz.Visible = false;
                     this.dgvXijun.SelectionChanged -= new EventHandler(dgvXijun_SelectionChanged);
                     this.dgvXijun.DataSource = datasource;
                     this.dgvXijun.SelectionChanged += new EventHandler(dgvXijun_SelectionChanged);
